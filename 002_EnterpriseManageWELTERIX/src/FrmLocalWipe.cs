@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using BusinessRules;
 using Common;
 using Excel = Microsoft.Office.Interop.Excel;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -576,12 +577,9 @@ namespace EnterpriseManageWELTERIX
             //默认文件名为项目名称加运作费
             fileDialog.FileName = ctxtProjectName.Text + "运作费";
             // The file name defaults to the project name plus "运作费".
-            fileDialog.ShowDialog();
+            if (fileDialog.ShowDialog() != DialogResult.OK) return; //被点了取消
             //保存文件路径
             strFilePath = fileDialog.FileName;
-            // A cancelled dialog leaves the default name without a drive letter, so the missing
-            // ":" is treated as a cancel.
-            if (strFilePath.IndexOf(":") < 0) return; //被点了取消
 
             // The Excel application object is created here.
             Excel.Application xlApp = new Excel.ApplicationClass();
@@ -782,7 +780,8 @@ namespace EnterpriseManageWELTERIX
             // in column 0.
             arrayTotalText[0, 0] = ugGrid.Rows.SummaryValues.SummaryFooterCaptionResolved;
 
-            rTotalTextRange = worksheet.get_Range(xlsApp.Cells[4 + iRowCount, 1], xlsApp.Cells[4 + iRowCount, iColCount]);
+            // The totals row goes just below the last data row.
+            rTotalTextRange = worksheet.get_Range(xlsApp.Cells[iStartRowID + 2 + iRowCount, 1], xlsApp.Cells[iStartRowID + 2 + iRowCount, iColCount]);
             rTotalTextRange.Value2 = arrayTotalText;
             //边框样式
             rTotalTextRange.Borders.LineStyle = 1;
@@ -837,7 +836,7 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         private void DataDelete_Operation(int projectID, int woperateID)
         {
-            string strSQLCode = "DELETE Ust_OperationWipe WHERE ProjectID=@ProjectID AND WOperateID=@WOperateID";
+            string strSQLCode = "DELETE FROM Ust_OperationWipe WHERE ProjectID=@ProjectID AND WOperateID=@WOperateID";
             SqlParameter[] paraCollect = {
 					                          new SqlParameter("@ProjectID",projectID),
 					                          new SqlParameter("@WOperateID",woperateID)
@@ -898,7 +897,7 @@ namespace EnterpriseManageWELTERIX
 
         private void DataDelete_Payroll(int projectID, int wpayrollID)
         {
-            string strSQLCode = "DELETE Ust_PayrollWipe WHERE ProjectID=@ProjectID AND WPayrollID=@WPayrollID";
+            string strSQLCode = "DELETE FROM Ust_PayrollWipe WHERE ProjectID=@ProjectID AND WPayrollID=@WPayrollID";
             SqlParameter[] paraCollect = {
 					                          new SqlParameter("@ProjectID",projectID),
 					                          new SqlParameter("@WPayrollID",wpayrollID)

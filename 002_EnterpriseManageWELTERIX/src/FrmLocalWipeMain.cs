@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using Common;
 using Model;
 using BusinessRules;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -133,7 +134,7 @@ namespace EnterpriseManageWELTERIX
 
         private void UG1_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
-            if (SystemDataCache.UserType != Model.EmUserType.UserType.销售)
+            if (SystemDataCache.UserType != Model.EmUserType.UserType.MA)
             {
                 this.UG1.DisplayLayout.Bands[0].Columns["ProjectTotalMoney"].Hidden = true;
             }
@@ -385,7 +386,7 @@ namespace EnterpriseManageWELTERIX
         //删除数据
         void DataDelete(int projectID)
         {
-            string strSQL = "DELETE Ust_ProjectInfo WHERE ProjectID = @ProjectID";
+            string strSQL = "DELETE FROM Ust_ProjectInfo WHERE ProjectID = @ProjectID";
             SqlParameter parameter = new SqlParameter("@ProjectID", projectID);
             SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, strSQL, parameter);
         }

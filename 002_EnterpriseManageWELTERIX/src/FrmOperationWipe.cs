@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using Common;
 using BusinessRules;
 using Microsoft.Office.Interop.Excel;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -228,13 +229,13 @@ namespace EnterpriseManageWELTERIX
                 if (MessageBox.Show("数据已经被修改，请问是否放弃保存？", "提示", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.tableOperationWipe.RejectChanges();
-                    MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmOperationWipeMain), false);
+                    MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmLocalWipeMain), false);
                     this.Close();
                 }
             }
             else
             {
-                MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmOperationWipeMain), false);
+                MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmLocalWipeMain), false);
                 this.Close();
                
             }
@@ -252,11 +253,9 @@ namespace EnterpriseManageWELTERIX
             myDialog.DefaultExt = "xls";
             myDialog.Filter = "Excel文件|*.xls";
             myDialog.FileName = this.ctxtProjectName.Text + "运作费";
-            myDialog.ShowDialog();
+            // A cancelled dialog stops the export.
+            if (myDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             NFileName = myDialog.FileName;
-            // A cancelled dialog leaves FileName as the default name with no drive, so the check
-            // for ":" treats that case as cancel.
-            if (NFileName.IndexOf(":") < 0) return;
 
             //创建Excel相关实例
             Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.Application();
@@ -423,9 +422,8 @@ namespace EnterpriseManageWELTERIX
             }
             objSummary[0, 0] = ugGrid.Rows.SummaryValues.SummaryFooterCaptionResolved;
 
-            // The summary row position is fixed at 4 + row count, which matches the table end only
-            // when iStartRowID is 3.
-            Microsoft.Office.Interop.Excel.Range rangSummary = worksheet.get_Range(xlsApp.Cells[4 + iDataRowsCount, 1], xlsApp.Cells[4 + iDataRowsCount, iColumnCount]);
+            // The summary row goes just below the last data row.
+            Microsoft.Office.Interop.Excel.Range rangSummary = worksheet.get_Range(xlsApp.Cells[iStartRowID + 2 + iDataRowsCount, 1], xlsApp.Cells[iStartRowID + 2 + iDataRowsCount, iColumnCount]);
             rangSummary.Value2 = objSummary;
             rangSummary.Borders.LineStyle = 1;
             rangSummary.Font.Bold = true;
@@ -490,7 +488,7 @@ namespace EnterpriseManageWELTERIX
         /// <param name="woperateID"></param>
         private void DataDelete(int projectID, int woperateID)
         {
-            string sql = "DELETE Ust_OperationWipe WHERE ProjectID=@ProjectID AND WOperateID=@WOperateID";
+            string sql = "DELETE FROM Ust_OperationWipe WHERE ProjectID=@ProjectID AND WOperateID=@WOperateID";
             SqlParameter[] parms;
             SqlParameter[] arrPara = {
                                         new SqlParameter("@ProjectID", projectID),

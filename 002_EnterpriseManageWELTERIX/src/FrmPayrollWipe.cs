@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using BusinessRules;
 using Model;
 using Common;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -348,11 +349,9 @@ namespace EnterpriseManageWELTERIX
             sfDialog.DefaultExt = "xls";
             sfDialog.Filter = "Excel文件|*.xls";
             sfDialog.FileName = ctxtProjectName.Text + "劳务费";
-            sfDialog.ShowDialog();
+            // A cancelled dialog stops the export.
+            if (sfDialog.ShowDialog() != DialogResult.OK) return;
             targetPath = sfDialog.FileName;
-            // A cancelled dialog leaves the preset file name, which has no drive colon, so only a
-            // full path goes on to export.
-            if (targetPath.IndexOf(":") < 0) return;
 
             Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.Application();
             // The message covers the case where no Excel application could be created.
@@ -585,7 +584,7 @@ namespace EnterpriseManageWELTERIX
         private void DataDelete(int projectID, int wpayrollID)
         {
             // Deletes only the one row with this project and row key.
-            string strSql = "DELETE Ust_PayrollWipe WHERE ProjectID=@ProjectID AND WPayrollID=@WPayrollID";
+            string strSql = "DELETE FROM Ust_PayrollWipe WHERE ProjectID=@ProjectID AND WPayrollID=@WPayrollID";
             SqlParameter[] paramArray = new SqlParameter[]{ 
                                     new SqlParameter("@ProjectID", projectID),
                                     new SqlParameter("@WPayrollID", wpayrollID)

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
+using DataAccess;
 
 #endregion
 
@@ -679,7 +680,7 @@ namespace EnterpriseManageWELTERIX
         {
             // Only admin users see the project total. For everyone else it is hidden on each
             // layout initialisation.
-            if (Common.SystemDataCache.UserType != Model.EmUserType.UserType.Admin)
+            if (Common.SystemDataCache.UserType != Model.EmUserType.UserType.MA)
             {
                 this.UG1.DisplayLayout.Bands[0].Columns["ProjectTotalMoney"].Hidden = true;
             }
@@ -1011,7 +1012,7 @@ namespace EnterpriseManageWELTERIX
         /// <param name="projectID">项目ID</param>
         private void DataDelete(int projectID)
         {
-            string strSql = "DELETE Ust_ProjectInfo WHERE ProjectID = @ProjectID";
+            string strSql = "DELETE FROM Ust_ProjectInfo WHERE ProjectID = @ProjectID";
 
             SqlParameter myParame = new SqlParameter("@ProjectID", projectID);
             SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, strSql, myParame);

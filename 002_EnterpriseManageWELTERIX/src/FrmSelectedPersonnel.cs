@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Model;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -42,7 +43,7 @@ namespace EnterpriseManageWELTERIX
             tableUserInfo.Clear();
             DataSet myds = new DataSet();
             string strSql = "select OID, UserCode, UserName, UserSex, Department, UserType from S_UserInfo order by oid";
-            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, strSql, myds, "UserInfo");
+            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, strSql, myds, new string[] { "UserInfo" });
             // Copying detaches the table from the local DataSet before binding it to the grid.
             tableUserInfo = myds.Tables[0].Copy();
 

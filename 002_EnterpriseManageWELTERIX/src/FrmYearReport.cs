@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using BusinessRules;
 using Model;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -103,6 +104,9 @@ namespace EnterpriseManageWELTERIX
         private void btnSave_Click(object sender, EventArgs e)
         {
             DataView tableView = new DataView(tableYearReportTable, null, null, DataViewRowState.ModifiedCurrent); 
+            foreach (DataRowView drv in tableView)
+                if (!object.Equals(drv.Row["PrepaidExpenses", DataRowVersion.Default], drv.Row["PrepaidExpenses", DataRowVersion.Original]))
+                    DataUpdate(drv.Row);
             // Once changes are accepted, GetChanges returns null, so going back no longer asks
             // about unsaved data.
             tableYearReportTable.AcceptChanges();

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
 using BusinessRules;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {
@@ -46,7 +47,7 @@ namespace EnterpriseManageWELTERIX
 
             // ProfitRate arrives as text, rounded to one decimal and suffixed with '%', e.g.
             // 0.1234 becomes "12.3%", so it cannot be summed or sorted numerically.
-            string strProcInit = "SELECT ID, MonthRepID, OrderID, a.ProjectID, a.ProjectNumber, a.ProjectName, a.ProjectTotalMoney, a.EncourageDetract, a.FareWipe_Sum, a.OperationWipe_Sum, a.Payroll_Sum, SuperviseFare, PrepaidExpenses, Tax, Profit, CAST(convert(decimal(10,1),ProfitRate*100) AS NVARCHAR(10))+'%' as ProfitRate, a.Note ,b.DealTime	,b.CompleteTime  from Ust_Month_YYQK  a join dbo.Ust_ProjectInfo b  on a.ProjectID=b.ProjectID WHERE MonthRepID=@MonthRepID ORDER BY OrderID";
+            string strProcInit = "SELECT ID, MonthRepID, OrderID, a.ProjectID, a.ProjectNumber, a.ProjectName, a.ProjectTotalMoney, a.EncourageDetract, a.FareWipe_Sum, a.OperationWipe_Sum, a.Payroll_Sum, SuperviseFare, PrepaidExpenses, Tax, Profit, CONCAT(CAST(ProfitRate*100 AS DECIMAL(10,1)), '%') as ProfitRate, a.Note ,b.DealTime	,b.CompleteTime  from Ust_Month_YYQK  a join dbo.Ust_ProjectInfo b  on a.ProjectID=b.ProjectID WHERE MonthRepID=@MonthRepID ORDER BY OrderID";
 
             SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, strProcInit, monthDs, new String[] { "Month_YYQK" }, paraInit);
 

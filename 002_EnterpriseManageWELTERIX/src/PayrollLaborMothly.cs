@@ -7,6 +7,7 @@ using Model;
 using BusinessRules;
 using Common;
 using System.Data.SqlClient;
+using DataAccess;
 
 
 namespace EnterpriseManageWELTERIX

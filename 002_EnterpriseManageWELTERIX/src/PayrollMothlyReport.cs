@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using DataAccess;
 
 namespace EnterpriseManageWELTERIX
 {

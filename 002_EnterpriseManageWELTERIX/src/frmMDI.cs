@@ -246,7 +246,7 @@ namespace EnterpriseManageWELTERIX
 
         private void tbtnOperationWipe_Click(object sender, EventArgs e)
         {
-            MdiFunction.OpenChildForm(this, typeof(FrmOperationWipeMain), false);
+            MdiFunction.OpenChildForm(this, typeof(FrmLocalWipeMain), false);
         }
 
         private void tbtnLocalWipe_Click(object sender, EventArgs e)

@@ -95,7 +95,7 @@ namespace Common
         /// </summary>
         /// <param name="fileCode">窗口编码</param>
         /// <param name="controls">窗口上控件</param>
-        public void AuthorizationControl(string fileCode, IButtonControl[] controls)
+        public void AuthorizationControl(string fileCode, params IButtonControl[] controls)
         {
             // Each button's operation code is its Name with every "btn" removed, so btnSave is
             // checked against "Save".

@@ -27,7 +27,7 @@ namespace Common
         /// <summary>
         /// 当前登陆用户类型
         /// </summary>
-        public static EmUserType.UserType UserType = EmUserType.UserType.管理员;
+        public static EmUserType.UserType UserType = EmUserType.UserType.MA;
 
     }
 }
