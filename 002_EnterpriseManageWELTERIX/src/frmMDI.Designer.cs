@@ -29,6 +29,7 @@ namespace EnterpriseManageWELTERIX
             this.menuCostWipe = new System.Windows.Forms.ToolStripMenuItem();
             this.ddmFareWipe = new System.Windows.Forms.ToolStripMenuItem();
             this.ddmLocalWipe = new System.Windows.Forms.ToolStripMenuItem();
+            this.ddmPayrollWipe = new System.Windows.Forms.ToolStripMenuItem();
             this.menuAccountStatistic = new System.Windows.Forms.ToolStripMenuItem();
             this.ddmMonthYGYJ = new System.Windows.Forms.ToolStripMenuItem();
             this.ddmMonthReport = new System.Windows.Forms.ToolStripMenuItem();
@@ -133,6 +134,7 @@ namespace EnterpriseManageWELTERIX
             this.ddmExit.Name = "ddmExit";
             this.ddmExit.Size = new System.Drawing.Size(141, 22);
             this.ddmExit.Text = "退出(&E)";
+            this.ddmExit.Click += new System.EventHandler(this.tbtnShutdown_Click);
             // 
             // menuProjectManage
             // 
@@ -153,7 +155,8 @@ namespace EnterpriseManageWELTERIX
             // 
             this.menuCostWipe.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ddmFareWipe,
-            this.ddmLocalWipe});
+            this.ddmLocalWipe,
+            this.ddmPayrollWipe});
             this.menuCostWipe.Name = "menuCostWipe";
             this.menuCostWipe.Size = new System.Drawing.Size(88, 21);
             this.menuCostWipe.Text = "费用报销(&W)";
@@ -171,6 +174,13 @@ namespace EnterpriseManageWELTERIX
             this.ddmLocalWipe.Size = new System.Drawing.Size(163, 22);
             this.ddmLocalWipe.Text = "本地项目报销(&L)";
             this.ddmLocalWipe.Click += new System.EventHandler(this.ddmLocalWipe_Click);
+            // 
+            // ddmPayrollWipe
+            // 
+            this.ddmPayrollWipe.Name = "ddmPayrollWipe";
+            this.ddmPayrollWipe.Size = new System.Drawing.Size(163, 22);
+            this.ddmPayrollWipe.Text = "本地劳务费(&P)";
+            this.ddmPayrollWipe.Click += new System.EventHandler(this.ddmPayrollWipe_Click);
             // 
             // menuAccountStatistic
             // 
@@ -545,6 +555,7 @@ namespace EnterpriseManageWELTERIX
         private System.Windows.Forms.ToolStripMenuItem ddmFareWipe;
         private System.Windows.Forms.ToolStripMenuItem ddmUserManage;
         private System.Windows.Forms.ToolStripMenuItem ddmLocalWipe;
+        private System.Windows.Forms.ToolStripMenuItem ddmPayrollWipe;
         private System.Windows.Forms.ToolStripMenuItem menuDictionaryManage;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton tbtnProjectEdit;
