@@ -378,7 +378,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void View_SelectionChanged(object sender, EventArgs e)
         {
-            if (binding) return;
+            if (binding || Disposing || IsDisposed) return;
             if (AfterSelectChange != null)
                 AfterSelectChange(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
         }
