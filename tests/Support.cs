@@ -55,5 +55,34 @@ namespace Tests
             finally { timer.Stop(); timer.Dispose(); }
             return texts;
         }
+
+        /// <summary>Answers a save dialog by typing the path into its file name box and clicking Save; other dialogs get OK and their texts are kept.</summary>
+        public static List<string> SaveAs(Action action, string path)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (!form.Modal) continue;
+                    ComboBox name = null; Button save = null;
+                    foreach (Control c in form.Controls)
+                    {
+                        if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) name = (ComboBox)c;
+                        if (c is Button && c.Text == "Save") save = (Button)c;
+                    }
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    if (name != null && save != null) { name.Text = path; save.PerformClick(); }
+                    else form.DialogResult = DialogResult.OK;
+                    break;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
     }
 }

@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+using DataAccess;
+using EnterpriseManageWELTERIX;
+using Infragistics.Win.UltraWinGrid;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The report lists and the reports they open: month report, interviewer fees, employees' results, year report.</summary>
+    [Collection("db")]
+    public class ReportTests : IDisposable
+    {
+        private readonly frmMDI mdi;
+
+        public ReportTests()
+        {
+            SystemDataCache.UserCode = "admin";
+            SystemDataCache.UserName = "管理员";
+            SystemDataCache.UserType = Model.EmUserType.UserType.MA;
+            mdi = new frmMDI();
+            mdi.Show();
+        }
+
+        public void Dispose() { mdi.Dispose(); }
+
+        #region 辅助
+        static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null) return (T)field.GetValue(form);
+            }
+        }
+
+        /// <summary>Clicks a button as a user does: the grid, losing the focus, ends its row edit first; the reports hide some buttons in the trial layout, so it is shown.</summary>
+        static List<string> Press(object form, string button, Func<Action, List<string>> answer)
+        {
+            UltraGrid grid = Field<UltraGrid>(form, "UG1");
+            grid.GridView.BindingContext[grid.GridView.DataSource].EndCurrentEdit();
+            Button b = Field<Button>(form, button);
+            b.Visible = true;
+            return answer(() => b.PerformClick());
+        }
+
+        static string Click(object form, string button)
+        {
+            return string.Join("|", Press(form, button, action => Dialogs.Answer(action)));
+        }
+
+        void Menu(string item) { Field<ToolStripItem>(mdi, item).PerformClick(); }
+
+        static DataTable Query(string sql, params SqlParameter[] parameters)
+        {
+            DataSet ds = new DataSet();
+            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql, ds, null, parameters);
+            return ds.Tables[0];
+        }
+
+        /// <summary>A project running between the two dates with the given money, one payroll line per fee and a commission plan; returns its ID.</summary>
+        static int NewProject(string number, string from, string to, decimal money, decimal[] fees, params object[] commission)
+        {
+            SqlParameter[] p = { new SqlParameter("@N", number), new SqlParameter("@F", DateTime.Parse(from)), new SqlParameter("@T", DateTime.Parse(to)), new SqlParameter("@M", money) };
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                "INSERT INTO Ust_ProjectInfo (ProjectNumber, ProjectName, ProjectMoney, DealTime, CompleteTime) VALUES (@N, @N, @M, @F, @T)", p);
+            int id = Convert.ToInt32(Query("SELECT ProjectID FROM Ust_ProjectInfo WHERE ProjectNumber=@N", new SqlParameter("@N", number)).Rows[0][0]);
+            for (int i = 0; i < fees.Length; i++)
+                SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                    "INSERT INTO Ust_PayrollWipe (WPayrollID, ProjectID, OrderID, Name, ConfirePay) VALUES (@I, @P, @I, CONCAT('访问员', @I), @C)",
+                    new SqlParameter("@I", i + 1), new SqlParameter("@P", id), new SqlParameter("@C", fees[i]));
+            for (int i = 0; i < commission.Length; i += 2)
+                SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                    "INSERT INTO Ust_ProjectCommission (ProjectID, ID, OrderID, Employee, Rate) VALUES (@P, @I, @I, @E, @R)",
+                    new SqlParameter("@P", id), new SqlParameter("@I", i + 1), new SqlParameter("@E", commission[i]), new SqlParameter("@R", commission[i + 1]));
+            return id;
+        }
+
+        static UltraGridRow RowOf(UltraGrid grid, string key, object value)
+        {
+            foreach (UltraGridRow row in grid.Rows)
+                if (Convert.ToString(row.Cells[key].Value) == Convert.ToString(value)) return row;
+            return null;
+        }
+
+        /// <summary>Double-clicks the row whose title is given in a list window's grid.</summary>
+        static void DoubleClick(UltraGrid grid, string title)
+        {
+            DataGridView view = grid.GridView;
+            int index = RowOf(grid, "RepTitle", title).Index;
+            view.CurrentCell = view.Rows[index].Cells["RepTitle"];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, index) });
+        }
+
+        /// <summary>Makes a month report in the active list window and opens it.</summary>
+        Form NewMonthReport(string title, DateTime from, DateTime to)
+        {
+            Form list = mdi.ActiveMdiChild;
+            Field<TextBox>(list, "txtRepTitle").Text = title;
+            Field<DateTimePicker>(list, "dtpStartDate").Value = from;
+            Field<DateTimePicker>(list, "dtpEndDate").Value = to;
+            Assert.Equal("新增成功！", Click(list, "btnAdd"));
+            DoubleClick(Field<UltraGrid>(list, "UG1"), title);
+            Assert.True(list.IsDisposed);
+            return mdi.ActiveMdiChild;
+        }
+
+        static ISheet Export(object form)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "hD" + Guid.NewGuid().ToString("N") + ".xls");
+            Assert.Contains("导出Excel成功!", Press(form, "btnExport", action => Dialogs.SaveAs(action, path)));
+            using (FileStream stream = File.OpenRead(path))
+                return new HSSFWorkbook(stream).GetSheetAt(0);
+        }
+        #endregion
+
+        [Fact]
+        public void MonthReportIsMadeComputedKeepsItsPrepaidAmountAndIsExported()
+        {
+            NewProject("MR-1", "2031-03-05", "2031-03-20", 1000m, new[] { 100m, 50m });
+            NewProject("MR-2", "2031-03-25", "2031-04-02", 500m, new decimal[0]);
+            Menu("ddmMonthReport");
+            LaborMothlyReport report = Assert.IsType<LaborMothlyReport>(NewMonthReport("2031年3月运营", new DateTime(2031, 3, 1), new DateTime(2031, 3, 31)));
+
+            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
+            UltraGrid grid = Field<UltraGrid>(report, "UG1");
+            UltraGridRow row = Assert.Single(grid.Rows);
+            Assert.Equal("MR-1", row.Cells["ProjectNumber"].Value);
+            Assert.Equal(850m, row.Cells["Profit"].Value);
+
+            row.Cells["PrepaidExpenses"].Value = 200m;
+            Assert.Equal("保存成功！", Click(report, "btnSave"));
+            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
+            row = grid.Rows[0];
+            Assert.Equal(200m, row.Cells["PrepaidExpenses"].Value);
+            Assert.Equal(650m, row.Cells["Profit"].Value);
+            Assert.Equal("65.0%", row.Cells["ProfitRate"].Value);
+
+            ISheet sheet = Export(report);
+            Assert.Equal("2031年3月运营", sheet.GetRow(0).GetCell(0).ToString());
+            Assert.Equal("MR-1", sheet.GetRow(2).GetCell(0).ToString());
+            Assert.Equal("200.00", sheet.GetRow(2).GetCell(8).ToString());
+
+            Click(report, "btnBack");
+            Assert.IsType<FrmMonthReportMain>(mdi.ActiveMdiChild);
+        }
+
+        [Fact]
+        public void MonthReportWithoutTitleOrWithTheEndBeforeTheStartIsRefused()
+        {
+            Menu("ddmMonthReport");
+            Form list = mdi.ActiveMdiChild;
+            Assert.Equal("请先填写报表标题！", Click(list, "btnAdd"));
+            Field<TextBox>(list, "txtRepTitle").Text = "倒置的月报";
+            Field<DateTimePicker>(list, "dtpStartDate").Value = new DateTime(2031, 5, 31);
+            Field<DateTimePicker>(list, "dtpEndDate").Value = new DateTime(2031, 5, 1);
+            Assert.Equal("结束时间不能早于开始时间！", Click(list, "btnAdd"));
+            Assert.Equal(0, Query("SELECT * FROM Ust_MonthReport WHERE RepTitle='倒置的月报'").Rows.Count);
+        }
+
+        [Fact]
+        public void PayrollReportListsTheFeesOfTheMonthsProjectsAndIsComputed()
+        {
+            int id = NewProject("PR-1", "2032-05-03", "2032-05-28", 800m, new[] { 80m, 60m });
+            Menu("tbtnMonthPayroll");
+            PayrollMothlyReport report = Assert.IsType<PayrollMothlyReport>(NewMonthReport("2032年5月劳务费", new DateTime(2032, 5, 1), new DateTime(2032, 5, 31)));
+
+            UltraGrid grid = Field<UltraGrid>(report, "UG1");
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(80m, RowOf(grid, "Name", "访问员1").Cells["ConfirePay"].Value);
+            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
+            Assert.Equal(660m, Query("SELECT Profit FROM Ust_Month_YYQK WHERE ProjectID=@P", new SqlParameter("@P", id)).Rows[0][0]);
+
+            Click(report, "btnBack");
+            Assert.IsType<FrmMonthPayrollMain>(mdi.ActiveMdiChild);
+        }
+
+        [Fact]
+        public void EmployeeResultsAreComputedNarrowedByNameAndSaved()
+        {
+            NewProject("YJ-1", "2033-06-02", "2033-06-20", 2000m, new decimal[0], "张三", 0.05m, "李四", 0.03m);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                "INSERT INTO Ust_MonthReport VALUES (@ID, '2033年6月', '2033-06-01', '2033-06-30')", new SqlParameter("@ID", Guid.NewGuid()));
+            Menu("ddmMonthYGYJ");
+            FrmMonthYGYJMain form = Assert.IsType<FrmMonthYGYJMain>(mdi.ActiveMdiChild);
+            Assert.Equal("请先选择月报表，再进行统计！", Click(form, "btnStatistic"));
+
+            Field<ComboBox>(form, "cmbMonthReport").Text = "2033年6月";
+            Assert.Equal("统计成功！", Click(form, "btnStatistic"));
+            UltraGrid grid = Field<UltraGrid>(form, "UG1");
+            Assert.Equal(60m, RowOf(grid, "Employee", "李四").Cells["Commission"].Value);
+
+            Field<TextBox>(form, "txtEmployee").Text = "张三";
+            Click(form, "btnQuery");
+            UltraGridRow row = Assert.Single(grid.Rows);
+            Assert.Equal(100m, row.Cells["Commission"].Value);
+
+            Assert.Equal("数据没有做任何修改！", Click(form, "btnSave"));
+            row.Cells["Commission"].Value = 120m;
+            Assert.Equal("保存成功！", Click(form, "btnSave"));
+            Assert.Equal(120m, Query("SELECT Commission FROM Ust_Month_YGYJ WHERE Employee='张三'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void YearReportIsMadeComputedKeepsItsPrepaidAmountAndIsExported()
+        {
+            NewProject("YR-1", "2034-02-03", "2034-02-25", 3000m, new[] { 300m });
+            Menu("ddmYearReport");
+            Form list = mdi.ActiveMdiChild;
+            Field<TextBox>(list, "txtRepTitle").Text = "2034年度汇总";
+            Field<NumericUpDown>(list, "nudRepYear").Value = 2034;
+            Assert.Equal("新增成功！", Click(list, "btnAdd"));
+            DoubleClick(Field<UltraGrid>(list, "UG1"), "2034年度汇总");
+            FrmYearReport report = Assert.IsType<FrmYearReport>(mdi.ActiveMdiChild);
+
+            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
+            UltraGrid grid = Field<UltraGrid>(report, "UG1");
+            Assert.Equal(12, grid.Rows.Count);
+            UltraGridRow february = RowOf(grid, "Months", "2月");
+            Assert.Equal(3000m, february.Cells["Sale"].Value);
+            Assert.Equal(2700m, february.Cells["ProfitTotal"].Value);
+
+            february.Cells["PrepaidExpenses"].Value = 500m;
+            Assert.Equal("保存成功！", Click(report, "btnSave"));
+            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
+            february = RowOf(grid, "Months", "2月");
+            Assert.Equal(500m, february.Cells["PrepaidExpenses"].Value);
+            Assert.Equal(2200m, february.Cells["ProfitTotal"].Value);
+
+            ISheet sheet = Export(report);
+            Assert.Equal("2034年度汇总", sheet.GetRow(0).GetCell(0).ToString());
+            Assert.Equal("2月", sheet.GetRow(3).GetCell(1).ToString());
+
+            Click(report, "btnBack");
+            Assert.IsType<FrmYearReportMain>(mdi.ActiveMdiChild);
+        }
+    }
+}
