@@ -173,6 +173,7 @@ namespace Tests
             Menu("ddmLocalWipe");
             Form list = mdi.ActiveMdiChild;
             UltraGrid ug = Field<UltraGrid>(list, "UG1");
+            ug.GridView.ClearSelection();
             RowOf(ug, id).Selected = true;
             Assert.Contains("审核成功！", Click(list, "btnAudit"));
             DataRow project = Query("SELECT * FROM Ust_ProjectInfo WHERE ProjectID=@ID", id).Rows[0];
@@ -188,6 +189,7 @@ namespace Tests
             Click(claim, "btnBack");
             list = mdi.ActiveMdiChild;
             ug = Field<UltraGrid>(list, "UG1");
+            ug.GridView.ClearSelection();
             RowOf(ug, id).Selected = true;
             Assert.Contains("反审核成功！", Click(list, "btnReverseAudit"));
             Assert.Equal(false, Query("SELECT LocalWipe_IsAudit FROM Ust_ProjectInfo WHERE ProjectID=@ID", id).Rows[0][0]);
@@ -214,7 +216,7 @@ namespace Tests
         public void OperationClaimExportsItsGridAndBackOpensTheLocalList()
         {
             int id = NewProject(true);
-            MdiFunction.OpenChildForm(mdi, typeof(FrmOperationWipe), true);
+            MdiFunction.OpenChildForm(mdi, typeof(FrmOperationWipe), true, "FrmOperationWipeMain");
             FrmOperationWipe claim = (FrmOperationWipe)mdi.ActiveMdiChild;
             claim.ProjectID = id;
             claim.InitialData();
@@ -253,6 +255,7 @@ namespace Tests
             Menu("ddmSetPurview");
             Form form = mdi.ActiveMdiChild;
             UltraGrid ug = Field<UltraGrid>(form, "UG1");
+            ug.GridView.ClearSelection();
             foreach (UltraGridRow row in ug.Rows)
                 if (row.Cells["UserCode"].Value.ToString() == "hg_user") row.Selected = true;
             TreeView tree = Field<TreeView>(form, "treeView1");
@@ -279,6 +282,17 @@ namespace Tests
             Assert.Contains("保存成功！", Click(form, "btnSave"));
             Assert.Equal(1, Query("SELECT * FROM S_HeartEveryDay WHERE HeartContent='今天也要加油' AND OrderID=@ID", 1).Rows.Count);
             Assert.Contains("对不起，数据没有发生更改！", Click(form, "btnSave"));
+
+            // 未保存的新行不删；已保存的行删除后保存
+            Click(form, "btnAdd");
+            ug.GridView.ClearSelection();
+            foreach (UltraGridRow r in ug.Rows)
+                r.Selected = Convert.IsDBNull(r.Cells["ID"].Value) || r.Cells["HeartContent"].Value.ToString() == "今天也要加油";
+            int count = ug.Rows.Count;
+            Click(form, "btnDelete");
+            Assert.Equal(count - 1, ug.Rows.Count);
+            Click(form, "btnSave");
+            Assert.Equal(0, Query("SELECT * FROM S_HeartEveryDay WHERE HeartContent='今天也要加油' AND OrderID=@ID", 1).Rows.Count);
         }
     }
 }

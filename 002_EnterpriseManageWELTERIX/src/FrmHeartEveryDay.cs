@@ -62,7 +62,7 @@ namespace EnterpriseManageWELTERIX
         {
             foreach (UltraGridRow row in this.UG1.Selected.Rows)
             {
-                if (!object.Equals(row.Cells["ID"].Value, null))
+                if (!object.Equals(row.Cells["ID"].Value, null) && !Convert.IsDBNull(row.Cells["ID"].Value))
                 {
                     // CurrentRows keeps rows already deleted in this loop from matching again. The
                     // ID is pasted into the filter text, so it must read as a number.
