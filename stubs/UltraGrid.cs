@@ -44,6 +44,8 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellDoubleClick += View_CellDoubleClick;
             view.SelectionChanged += View_SelectionChanged;
             view.DataBindingComplete += View_DataBindingComplete;
+            // 表格失去焦点时提交当前行的编辑，如原表格一样
+            view.Leave += (sender, e) => { if (view.DataSource != null) view.BindingContext[view.DataSource].EndCurrentEdit(); };
             footer = new Label();
             footer.Dock = DockStyle.Bottom;
             footer.Height = 18;
