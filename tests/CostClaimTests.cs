@@ -80,6 +80,9 @@ namespace Tests
         /// <summary>Clicks the grid's add-row line and types the value into the new row, as a user does; returns the row.</summary>
         static UltraGridRow TypeNewRow(UltraGrid grid, string key, object value)
         {
+            // A grid on another tab is reached by clicking its tab first.
+            TabPage page = grid.Parent as TabPage;
+            if (page != null) ((TabControl)page.Parent).SelectedTab = page;
             ((Button)grid.Controls["AddRow"]).PerformClick();
             DataGridView view = grid.GridView;
             view.CurrentCell = view.CurrentRow.Cells[key];
@@ -162,9 +165,14 @@ namespace Tests
                 {
                     if (done || !(form is frmProjectBudget)) continue;
                     done = true;
-                    try { work((frmProjectBudget)form); }
-                    catch (Exception e) { error = e; }
-                    form.Close();
+                    // The work runs after this tick, so later ticks can answer its message boxes.
+                    frmProjectBudget budget = (frmProjectBudget)form;
+                    budget.BeginInvoke(new Action(() =>
+                    {
+                        try { work(budget); }
+                        catch (Exception e) { error = e; }
+                        budget.Close();
+                    }));
                     return;
                 }
             };

@@ -287,7 +287,7 @@ namespace Tests
             Click(form, "btnAdd");
             ug.GridView.ClearSelection();
             foreach (UltraGridRow r in ug.Rows)
-                r.Selected = Convert.IsDBNull(r.Cells["ID"].Value) || r.Cells["HeartContent"].Value.ToString() == "今天也要加油";
+                r.Selected = Convert.IsDBNull(r.Cells["ID"].Value) || Equals(r.Cells["OrderID"].Value, 1) && r.Cells["HeartContent"].Value.ToString() == "今天也要加油";
             int count = ug.Rows.Count;
             Click(form, "btnDelete");
             Assert.Equal(count - 1, ug.Rows.Count);

@@ -192,18 +192,18 @@ namespace EnterpriseManageWELTERIX
         {
             String[] exportColumnName =
                 {
-                "ProjectNumber",//项目编号
-                "ProjectName",//项目名称
-                "ProjectTotalMoney",//总造价
-                "EncourageDetract",//奖罚
-                "FareWipe_Sum",//项目间接费
-                "OperationWipe_Sum",//项目作业成本
-                "Payroll_Sum",//项目人工费
-                "SuperviseFare",//监管费
-                "PrepaidExpenses",//预收费用
-                "Tax",//税金
-                "Profit",//利润
-                "ProfitRate",//利润率
+                "OrderID",//序号
+                "Name",//姓名
+                "SampleNumber",//样本量
+                "UnitPrice",//单价
+                "BlankOutNumber",//作废
+                "RegularNumber",//合格
+                "ShouldPay",//应发
+                "DetractTax",//扣税
+                "DetractOtherMoney",//扣除
+                "EncourageMoney",//奖励
+                "ConfirePay",//实发
+                "SignAccept",//签收
                 "Note"//备注
                 };
             ExcelExport ep = new ExcelExport(UG1, 
