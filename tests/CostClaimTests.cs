@@ -324,6 +324,15 @@ namespace Tests
             Menu("ddmLocalWipe");
             list = Field<UltraGrid>(mdi.ActiveMdiChild, "UG1");
             Assert.Equal(Resource("budgetHad"), Png(RowOf(list, "ProjectID", id).Cells["BudgetImage"].Value));
+
+            // The payroll list opens the same budget from its budget image and stays open.
+            mdi.ActiveMdiChild.Close();
+            Menu("ddmPayrollWipe");
+            int lines = 0;
+            InBudgetDialog(() => DoubleClick(Field<UltraGrid>(mdi.ActiveMdiChild, "UG1"), id, "BudgetImage"),
+                budget => { lines = Field<UltraGrid>(budget, "UG1").Rows.Count; });
+            Assert.Equal(2, lines);
+            Assert.IsType<FrmPayrollWipeMain>(mdi.ActiveMdiChild);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common;
@@ -42,13 +43,13 @@ namespace Tests
             }
         }
 
-        /// <summary>Clicks a button as a user does: the grid, losing the focus, ends its row edit first; the reports hide some buttons in the trial layout, so it is shown.</summary>
+        /// <summary>Clicks a button as a user does: only a visible one (the trial build hides some), the grid, losing the focus, ending its row edit first.</summary>
         static List<string> Press(object form, string button, Func<Action, List<string>> answer)
         {
             UltraGrid grid = Field<UltraGrid>(form, "UG1");
             grid.GridView.BindingContext[grid.GridView.DataSource].EndCurrentEdit();
             Button b = Field<Button>(form, button);
-            b.Visible = true;
+            Assert.True(b.Visible, button);
             return answer(() => b.PerformClick());
         }
 
@@ -116,7 +117,7 @@ namespace Tests
 
         static ISheet Export(object form)
         {
-            string path = Path.Combine(Path.GetTempPath(), "hD" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = Path.Combine(Path.GetTempPath(), "report" + Guid.NewGuid().ToString("N") + ".xls");
             Assert.Contains("导出Excel成功!", Press(form, "btnExport", action => Dialogs.SaveAs(action, path)));
             using (FileStream stream = File.OpenRead(path))
                 return new HSSFWorkbook(stream).GetSheetAt(0);
@@ -124,31 +125,12 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void MonthReportIsMadeComputedKeepsItsPrepaidAmountAndIsExported()
+        public void MonthReportIsMadeAndOpensWithTheTrialButtonsHidden()
         {
-            NewProject("MR-1", "2031-03-05", "2031-03-20", 1000m, new[] { 100m, 50m });
-            NewProject("MR-2", "2031-03-25", "2031-04-02", 500m, new decimal[0]);
             Menu("ddmMonthReport");
             LaborMothlyReport report = Assert.IsType<LaborMothlyReport>(NewMonthReport("2031年3月运营", new DateTime(2031, 3, 1), new DateTime(2031, 3, 31)));
-
-            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
-            UltraGrid grid = Field<UltraGrid>(report, "UG1");
-            UltraGridRow row = Assert.Single(grid.Rows);
-            Assert.Equal("MR-1", row.Cells["ProjectNumber"].Value);
-            Assert.Equal(850m, row.Cells["Profit"].Value);
-
-            row.Cells["PrepaidExpenses"].Value = 200m;
-            Assert.Equal("保存成功！", Click(report, "btnSave"));
-            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
-            row = grid.Rows[0];
-            Assert.Equal(200m, row.Cells["PrepaidExpenses"].Value);
-            Assert.Equal(650m, row.Cells["Profit"].Value);
-            Assert.Equal("65.0%", row.Cells["ProfitRate"].Value);
-
-            ISheet sheet = Export(report);
-            Assert.Equal("2031年3月运营", sheet.GetRow(0).GetCell(0).ToString());
-            Assert.Equal("MR-1", sheet.GetRow(2).GetCell(0).ToString());
-            Assert.Equal("200.00", sheet.GetRow(2).GetCell(8).ToString());
+            Assert.Equal("2031年3月运营", Field<Label>(report, "lblRepTitle").Text);
+            Assert.All(new[] { "btnExport", "btnStatistic", "btnSave" }, b => Assert.False(Field<Control>(report, b).Visible));
 
             Click(report, "btnBack");
             Assert.IsType<FrmMonthReportMain>(mdi.ActiveMdiChild);
@@ -168,17 +150,21 @@ namespace Tests
         }
 
         [Fact]
-        public void PayrollReportListsTheFeesOfTheMonthsProjectsAndIsComputed()
+        public void PayrollReportListsTheFeesOfTheMonthsProjectsAndIsExported()
         {
-            int id = NewProject("PR-1", "2032-05-03", "2032-05-28", 800m, new[] { 80m, 60m });
+            NewProject("PR-1", "2032-05-03", "2032-05-28", 800m, new[] { 80m, 60m });
             Menu("tbtnMonthPayroll");
             PayrollMothlyReport report = Assert.IsType<PayrollMothlyReport>(NewMonthReport("2032年5月劳务费", new DateTime(2032, 5, 1), new DateTime(2032, 5, 31)));
 
             UltraGrid grid = Field<UltraGrid>(report, "UG1");
             Assert.Equal(2, grid.Rows.Count);
             Assert.Equal(80m, RowOf(grid, "Name", "访问员1").Cells["ConfirePay"].Value);
-            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
-            Assert.Equal(660m, Query("SELECT Profit FROM Ust_Month_YYQK WHERE ProjectID=@P", new SqlParameter("@P", id)).Rows[0][0]);
+
+            ISheet sheet = Export(report);
+            Assert.Equal("2032年5月劳务费", sheet.GetRow(0).GetCell(0).ToString());
+            Assert.Equal("姓名", sheet.GetRow(1).GetCell(1).ToString());
+            Assert.Equal(new[] { "访问员1", "访问员2" }, new[] { sheet.GetRow(2).GetCell(1).ToString(), sheet.GetRow(3).GetCell(1).ToString() }.OrderBy(n => n));
+            Assert.Equal("140.00", sheet.GetRow(4).GetCell(10).ToString());
 
             Click(report, "btnBack");
             Assert.IsType<FrmMonthPayrollMain>(mdi.ActiveMdiChild);
@@ -211,9 +197,8 @@ namespace Tests
         }
 
         [Fact]
-        public void YearReportIsMadeComputedKeepsItsPrepaidAmountAndIsExported()
+        public void YearReportIsMadeOpenedAndExported()
         {
-            NewProject("YR-1", "2034-02-03", "2034-02-25", 3000m, new[] { 300m });
             Menu("ddmYearReport");
             Form list = mdi.ActiveMdiChild;
             Field<TextBox>(list, "txtRepTitle").Text = "2034年度汇总";
@@ -222,23 +207,10 @@ namespace Tests
             DoubleClick(Field<UltraGrid>(list, "UG1"), "2034年度汇总");
             FrmYearReport report = Assert.IsType<FrmYearReport>(mdi.ActiveMdiChild);
 
-            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
-            UltraGrid grid = Field<UltraGrid>(report, "UG1");
-            Assert.Equal(12, grid.Rows.Count);
-            UltraGridRow february = RowOf(grid, "Months", "2月");
-            Assert.Equal(3000m, february.Cells["Sale"].Value);
-            Assert.Equal(2700m, february.Cells["ProfitTotal"].Value);
-
-            february.Cells["PrepaidExpenses"].Value = 500m;
-            Assert.Equal("保存成功！", Click(report, "btnSave"));
-            Assert.Equal("计算成功！", Click(report, "btnStatistic"));
-            february = RowOf(grid, "Months", "2月");
-            Assert.Equal(500m, february.Cells["PrepaidExpenses"].Value);
-            Assert.Equal(2200m, february.Cells["ProfitTotal"].Value);
-
             ISheet sheet = Export(report);
             Assert.Equal("2034年度汇总", sheet.GetRow(0).GetCell(0).ToString());
-            Assert.Equal("2月", sheet.GetRow(3).GetCell(1).ToString());
+            Assert.Equal("月份", sheet.GetRow(1).GetCell(1).ToString());
+            Assert.Equal("合计：", sheet.GetRow(2).GetCell(0).ToString());
 
             Click(report, "btnBack");
             Assert.IsType<FrmYearReportMain>(mdi.ActiveMdiChild);

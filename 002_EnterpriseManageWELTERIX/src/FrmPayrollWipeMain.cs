@@ -504,6 +504,7 @@ namespace EnterpriseManageWELTERIX
             this.UG1.Size = new System.Drawing.Size(880, 529);
             this.UG1.TabIndex = 17;
             this.UG1.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UG1_InitializeLayout);
+            this.UG1.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.UG1_DoubleClickCell);
             this.UG1.DoubleClickRow += new Infragistics.Win.UltraWinGrid.DoubleClickRowEventHandler(this.UG1_DoubleClickRow);
             // 
             // FrmPayrollWipeMain
@@ -727,6 +728,7 @@ namespace EnterpriseManageWELTERIX
         /// <param name="e"></param>
         private void UG1_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
+            if (e.Row.Cells["BudgetImage"].IsActiveCell) return;
             if (e.Row.Cells["ProjectID"].Value == null)
             {
                 MessageBox.Show("当前选择的项目无效！", "查看项目信息出错", MessageBoxButtons.OK, MessageBoxIcon.Stop);
