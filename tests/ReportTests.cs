@@ -134,6 +134,14 @@ namespace Tests
 
             Click(report, "btnBack");
             Assert.IsType<FrmMonthReportMain>(mdi.ActiveMdiChild);
+
+            // A computed row shows its profit rate as a percentage with one decimal.
+            int project = NewProject("MR1", "2031-03-02", "2031-03-20", 1000m, new decimal[0]);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                "INSERT INTO Ust_Month_YYQK (MonthRepID, OrderID, ProjectID, ProfitRate) SELECT MonthRepID, 1, @P, 0.1234 FROM Ust_MonthReport WHERE RepTitle=@T",
+                new SqlParameter("@P", project), new SqlParameter("@T", "2031年3月运营"));
+            DoubleClick(Field<UltraGrid>(mdi.ActiveMdiChild, "UG1"), "2031年3月运营");
+            Assert.Equal("12.3%", Field<UltraGrid>(mdi.ActiveMdiChild, "UG1").Rows[0].Cells["ProfitRate"].Value);
         }
 
         [Fact]
