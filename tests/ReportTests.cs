@@ -174,6 +174,14 @@ namespace Tests
             Assert.Equal(new[] { "访问员1", "访问员2" }, new[] { sheet.GetRow(2).GetCell(1).ToString(), sheet.GetRow(3).GetCell(1).ToString() }.OrderBy(n => n));
             Assert.Equal("140.00", sheet.GetRow(4).GetCell(10).ToString());
 
+            // 查询 by a name alone: the dates left as they are don't narrow the rows.
+            Field<TextBox>(report, "txtSupervise").Text = "访问员1";
+            Click(report, "btnQuery");
+            var names = new List<string>();
+            foreach (UltraGridRow row in grid.Rows) names.Add(Convert.ToString(row.Cells["Name"].Value));
+            Assert.Contains("访问员1", names);
+            Assert.DoesNotContain("访问员2", names);
+
             Click(report, "btnBack");
             Assert.IsType<FrmMonthPayrollMain>(mdi.ActiveMdiChild);
         }

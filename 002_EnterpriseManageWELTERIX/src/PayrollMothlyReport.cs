@@ -283,7 +283,7 @@ namespace EnterpriseManageWELTERIX
             // value.
             if (dtpStartDate.Value != Convert.ToDateTime("2010-01-01"))
                 sql += "AND DealTime >= '" + dtpStartDate.Value.ToString("yyyy-MM-dd") + "'";
-            if (dtpEndDate.Value != Convert.ToDateTime("2010-01-29"))
+            if (dtpEndDate.Value != Convert.ToDateTime("2010-01-01"))
                 sql += "AND CompleteTime <= '" + dtpEndDate.Value.ToString("yyyy-MM-dd") + "'";
             // At least one condition is required; an empty filter would list every report's rows.
             if (sql == "")
