@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Common;
-using DataAccess;
 using EnterpriseManageWELTERIX;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
@@ -19,47 +16,15 @@ namespace Tests
 {
     /// <summary>Remote-project fare claims and their list, project budgets and the template, the payroll list in the menu.</summary>
     [Collection("db")]
-    public class CostClaimTests : IDisposable
+    public class CostClaimTests : MdiTest
     {
-        private readonly frmMDI mdi;
-
-        public CostClaimTests()
-        {
-            SystemDataCache.UserCode = "admin";
-            SystemDataCache.UserName = "管理员";
-            SystemDataCache.UserType = Model.EmUserType.UserType.MA;
-            mdi = new frmMDI();
-            mdi.Show();
-        }
-
-        public void Dispose() { mdi.Dispose(); }
-
         #region 辅助
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static List<string> Click(object form, string button, DialogResult answer = DialogResult.OK)
         {
             return Dialogs.Answer(() => Field<Button>(form, button).PerformClick(), answer);
         }
 
-        void Menu(string item) { Field<ToolStripMenuItem>(mdi, item).PerformClick(); }
-
-        static DataTable Query(string sql, int id)
-        {
-            DataSet ds = new DataSet();
-            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql, ds, null, new SqlParameter("@ID", id));
-            return ds.Tables[0];
-        }
-
         static object Scalar(string sql, int id) { return Query(sql, id).Rows[0][0]; }
-
-        static void Execute(string sql, int id)
-        {
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, new SqlParameter("@ID", id));
-        }
 
         static int NewProject()
         {
@@ -93,13 +58,6 @@ namespace Tests
             return grid.Rows[grid.Rows.Count - 1];
         }
 
-        static UltraGridRow RowOf(UltraGrid grid, string key, object value)
-        {
-            foreach (UltraGridRow row in grid.Rows)
-                if (row.Cells[key].Value.ToString() == value.ToString()) return row;
-            return null;
-        }
-
         static void Select(UltraGrid grid, string key, object value)
         {
             grid.GridView.ClearSelection();
@@ -109,11 +67,7 @@ namespace Tests
         /// <summary>Double-clicks the project's row in a list window's grid, on the given cell.</summary>
         static void DoubleClick(UltraGrid grid, int projectID, string key = "ProjectName")
         {
-            DataGridView view = grid.GridView;
-            int index = RowOf(grid, "ProjectID", projectID).Index;
-            view.CurrentCell = view.Rows[index].Cells[key];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, index) });
+            DoubleClick(grid, RowOf(grid, "ProjectID", projectID), key);
         }
 
         FrmFareWipe OpenFareClaim(int id)

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Common;
 using DataAccess;
@@ -17,44 +15,12 @@ namespace Tests
 {
     /// <summary>The first commit's own windows: local and payroll claims and their lists, permissions, daily messages.</summary>
     [Collection("db")]
-    public class GivenFormsTests : IDisposable
+    public class GivenFormsTests : MdiTest
     {
-        private readonly frmMDI mdi;
-
-        public GivenFormsTests()
-        {
-            SystemDataCache.UserCode = "admin";
-            SystemDataCache.UserName = "管理员";
-            SystemDataCache.UserType = Model.EmUserType.UserType.MA;
-            mdi = new frmMDI();
-            mdi.Show();
-        }
-
-        public void Dispose() { mdi.Dispose(); }
-
         #region 辅助
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static List<string> Click(object form, string button, DialogResult answer = DialogResult.OK)
         {
             return Dialogs.Answer(() => Field<Button>(form, button).PerformClick(), answer);
-        }
-
-        void Menu(string item) { Field<ToolStripMenuItem>(mdi, item).PerformClick(); }
-
-        static DataTable Query(string sql, int id)
-        {
-            DataSet ds = new DataSet();
-            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql, ds, null, new SqlParameter("@ID", id));
-            return ds.Tables[0];
-        }
-
-        static void Execute(string sql, int id)
-        {
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, new SqlParameter("@ID", id));
         }
 
         /// <summary>A project as the project window saves it, with one operating cost and one payroll row when asked; returns its ID.</summary>
@@ -86,19 +52,13 @@ namespace Tests
 
         static UltraGridRow RowOf(UltraGrid grid, int projectID)
         {
-            foreach (UltraGridRow row in grid.Rows)
-                if (Convert.ToInt32(row.Cells["ProjectID"].Value) == projectID) return row;
-            return null;
+            return RowOf(grid, "ProjectID", projectID);
         }
 
         /// <summary>Double-clicks the project's row in a list window's grid.</summary>
         static void DoubleClick(UltraGrid grid, int projectID)
         {
-            DataGridView view = grid.GridView;
-            int index = RowOf(grid, projectID).Index;
-            view.CurrentCell = view.Rows[index].Cells["ProjectName"];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, index) });
+            DoubleClick(grid, RowOf(grid, projectID), "ProjectName");
         }
 
         FrmLocalWipe OpenLocalClaim(int id)

@@ -4,9 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Common;
 using DataAccess;
 using EnterpriseManageWELTERIX;
 using Infragistics.Win.UltraWinGrid;
@@ -18,31 +16,9 @@ namespace Tests
 {
     /// <summary>The report lists and the reports they open: month report, interviewer fees, employees' results, year report.</summary>
     [Collection("db")]
-    public class ReportTests : IDisposable
+    public class ReportTests : MdiTest
     {
-        private readonly frmMDI mdi;
-
-        public ReportTests()
-        {
-            SystemDataCache.UserCode = "admin";
-            SystemDataCache.UserName = "管理员";
-            SystemDataCache.UserType = Model.EmUserType.UserType.MA;
-            mdi = new frmMDI();
-            mdi.Show();
-        }
-
-        public void Dispose() { mdi.Dispose(); }
-
         #region 辅助
-        static T Field<T>(object form, string name)
-        {
-            for (Type type = form.GetType(); ; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field != null) return (T)field.GetValue(form);
-            }
-        }
-
         /// <summary>Clicks a button as a user does: only a visible one (the trial build hides some), the grid, losing the focus, ending its row edit first.</summary>
         static List<string> Press(object form, string button, Func<Action, List<string>> answer)
         {
@@ -56,15 +32,6 @@ namespace Tests
         static string Click(object form, string button)
         {
             return string.Join("|", Press(form, button, action => Dialogs.Answer(action)));
-        }
-
-        void Menu(string item) { Field<ToolStripItem>(mdi, item).PerformClick(); }
-
-        static DataTable Query(string sql, params SqlParameter[] parameters)
-        {
-            DataSet ds = new DataSet();
-            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql, ds, null, parameters);
-            return ds.Tables[0];
         }
 
         /// <summary>A project running between the two dates with the given money, one payroll line per fee and a commission plan; returns its ID.</summary>
@@ -85,21 +52,10 @@ namespace Tests
             return id;
         }
 
-        static UltraGridRow RowOf(UltraGrid grid, string key, object value)
-        {
-            foreach (UltraGridRow row in grid.Rows)
-                if (Convert.ToString(row.Cells[key].Value) == Convert.ToString(value)) return row;
-            return null;
-        }
-
         /// <summary>Double-clicks the row whose title is given in a list window's grid.</summary>
         static void DoubleClick(UltraGrid grid, string title)
         {
-            DataGridView view = grid.GridView;
-            int index = RowOf(grid, "RepTitle", title).Index;
-            view.CurrentCell = view.Rows[index].Cells["RepTitle"];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, index) });
+            DoubleClick(grid, RowOf(grid, "RepTitle", title), "RepTitle");
         }
 
         /// <summary>Makes a month report in the active list window and opens it.</summary>

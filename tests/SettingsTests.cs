@@ -15,34 +15,12 @@ namespace Tests
 {
     /// <summary>Project entry and the basic settings, driven through their windows as a user would.</summary>
     [Collection("db")]
-    public class SettingsTests : IDisposable
+    public class SettingsTests : MdiTest
     {
-        private readonly frmMDI mdi;
-
-        public SettingsTests()
-        {
-            SystemDataCache.UserCode = "admin";
-            SystemDataCache.UserName = "管理员";
-            SystemDataCache.UserType = Model.EmUserType.UserType.MA;
-            mdi = new frmMDI();
-            mdi.Show();
-        }
-
-        public void Dispose() { mdi.Dispose(); }
-
         #region 辅助
-        /// <summary>Opens an MDI child through its menu item.</summary>
-        Form Menu(string item)
-        {
-            ((ToolStripMenuItem)typeof(frmMDI).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mdi)).PerformClick();
-            return mdi.ActiveMdiChild;
-        }
-
         static DataRow Row(string sql, params SqlParameter[] parameters)
         {
-            DataSet ds = new DataSet();
-            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql, ds, null, parameters);
-            return ds.Tables[0].Rows[0];
+            return Query(sql, parameters).Rows[0];
         }
 
         static T Find<T>(Form form, string name) where T : Control

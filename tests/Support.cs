@@ -1,9 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Common;
+using DataAccess;
+using EnterpriseManageWELTERIX;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Tests
@@ -31,6 +37,71 @@ namespace Tests
 
     [CollectionDefinition("db")]
     public class DatabaseCollection : ICollectionFixture<DatabaseFixture> { }
+
+    /// <summary>Each test logs in as the administrator with the main window open; helpers for driving its windows and reading the database.</summary>
+    public abstract class MdiTest : IDisposable
+    {
+        protected readonly frmMDI mdi;
+
+        protected MdiTest()
+        {
+            SystemDataCache.UserCode = "admin";
+            SystemDataCache.UserName = "管理员";
+            SystemDataCache.UserType = Model.EmUserType.UserType.MA;
+            mdi = new frmMDI();
+            mdi.Show();
+        }
+
+        public void Dispose() { mdi.Dispose(); }
+
+        /// <summary>A private field of the form, declared by its class or a base class.</summary>
+        protected static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null) return (T)field.GetValue(form);
+            }
+        }
+
+        /// <summary>Opens an MDI child through its menu item or toolbar button.</summary>
+        protected Form Menu(string item)
+        {
+            Field<ToolStripItem>(mdi, item).PerformClick();
+            return mdi.ActiveMdiChild;
+        }
+
+        protected static DataTable Query(string sql, params SqlParameter[] parameters)
+        {
+            DataSet ds = new DataSet();
+            SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql, ds, null, parameters);
+            return ds.Tables[0];
+        }
+
+        protected static DataTable Query(string sql, int id) { return Query(sql, new SqlParameter("@ID", id)); }
+
+        protected static void Execute(string sql, int id)
+        {
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, new SqlParameter("@ID", id));
+        }
+
+        protected static UltraGridRow RowOf(UltraGrid grid, string key, object value)
+        {
+            foreach (UltraGridRow row in grid.Rows)
+                if (Convert.ToString(row.Cells[key].Value) == Convert.ToString(value)) return row;
+            return null;
+        }
+
+        /// <summary>Double-clicks the row's cell in a list window's grid, as a user does.</summary>
+        protected static void DoubleClick(UltraGrid grid, UltraGridRow row, string key)
+        {
+            DataGridView view = grid.GridView;
+            int index = row.Index;
+            view.CurrentCell = view.Rows[index].Cells[key];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(view, new object[] { new DataGridViewCellEventArgs(view.CurrentCell.ColumnIndex, index) });
+        }
+    }
 
     /// <summary>Answers the modal dialogs that an action opens, as a user would, and keeps their texts.</summary>
     public static class Dialogs
