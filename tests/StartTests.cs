@@ -224,18 +224,18 @@ namespace Tests
                     Application.DoEvents();
                     Form child = mdi.ActiveMdiChild;
                     Assert.Equal(children[i, 1], child.GetType().Name);
-                    // A window already open is brought to the front; a new one is counted and named.
-                    if (mdi.MdiChildren.Length > open)
-                        Assert.Equal(child.Text, current.Text);
+                    // A new window and one already open, brought to the front, are both named.
+                    Assert.Equal(child.Text, current.Text);
                     Assert.Equal("共打开" + mdi.MdiChildren.Length + "个窗体", count.Text);
                 }
                 Assert.Equal("共打开13个窗体", count.Text);
 
-                Form last = mdi.MdiChildren[mdi.MdiChildren.Length - 1];
-                last.Close();
+                // Closing the window in front (not the last one opened) names the one now in front.
+                Assert.NotSame(mdi.MdiChildren[mdi.MdiChildren.Length - 1], mdi.ActiveMdiChild);
+                mdi.ActiveMdiChild.Close();
                 Application.DoEvents();
                 Assert.Equal("共打开12个窗体", count.Text);
-                Assert.NotEqual(last.Text, current.Text);
+                Assert.Equal(mdi.ActiveMdiChild.Text, current.Text);
 
                 string[,] dialogs = {
                     { "ddmPwdModify", "FrmPasswordModify" }, { "ddmProjectType", "FrmProjectType" }, { "ddmCity", "FrmCity" },

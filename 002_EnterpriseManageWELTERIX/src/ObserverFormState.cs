@@ -23,11 +23,10 @@ namespace EnterpriseManageWELTERIX
                 label.Text = childForm.Text;
                 return;
             }
-            //关闭后显示仍打开的最后一个窗体
+            //关闭后显示前面的窗体；若它尚未激活，主窗体的MdiChildActivate随后再通知
             label.Text = "当前主窗口";
-            foreach (Form form in mdiForm.MdiChildren)
-                if (form != childForm && !form.IsDisposed)
-                    label.Text = form.Text;
+            if (mdiForm.ActiveMdiChild != null && mdiForm.ActiveMdiChild != childForm)
+                label.Text = mdiForm.ActiveMdiChild.Text;
         }
     }
 }

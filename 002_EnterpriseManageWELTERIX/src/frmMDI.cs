@@ -30,6 +30,17 @@ namespace EnterpriseManageWELTERIX
            
         }
 
+        /// <summary>
+        /// 子窗体被带到前面(包括再次激活已打开的窗体、关闭后轮到的窗体)时通知观察者
+        /// </summary>
+        protected override void OnMdiChildActivate(EventArgs e)
+        {
+            base.OnMdiChildActivate(e);
+            if (ActiveMdiChild != null)
+                foreach (IObserver observer in MdiObservers)
+                    observer.Update(ActiveMdiChild, false);
+        }
+
         private void frmMDI_Load(object sender, EventArgs e)
         {
             // Sizes the blank spacer label so the user labels sit at the right edge. For example,
