@@ -131,6 +131,26 @@ namespace Tests
         }
 
         [Fact]
+        public void DuplicateUserCodeIsRefusedBeforeAnyWriteAndARenameKeepsThePermissions()
+        {
+            Form form = Menu("ddmUserManage");
+            AddRow(form, "UserCode", "set03", "UserName", "赵六", "Password", "secret3");
+            AddRow(form, "UserCode", "ADMIN", "UserName", "重复", "Password", "secret4");
+            Assert.Contains("已经存在", Click(form, "btnSave"));
+            Assert.Equal(0L, Convert.ToInt64(Row("SELECT COUNT(*) FROM S_UserInfo WHERE UserCode='set03'")[0]));
+
+            UltraGrid grid = Find<UltraGrid>(form, "UG1");
+            grid.Rows[grid.Rows.Count - 1].Cells["UserCode"].Value = "set04";
+            Assert.Contains("保存成功", Click(form, "btnSave"));
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                "INSERT INTO S_Permission (UserCode, ModuleCode, OperationCode) VALUES ('set04', 'M1', 'Browse')");
+            RowOf(grid, "UserCode", "set04").Cells["UserCode"].Value = "set05";
+            Assert.Contains("保存成功", Click(form, "btnSave"));
+            Assert.Equal(0L, Convert.ToInt64(Row("SELECT COUNT(*) FROM S_Permission WHERE UserCode='set04'")[0]));
+            Assert.Equal("M1", Row("SELECT ModuleCode FROM S_Permission WHERE UserCode='set05'")[0]);
+        }
+
+        [Fact]
         public void PasswordIsChangedAndAWrongOldOneRefused()
         {
             SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,

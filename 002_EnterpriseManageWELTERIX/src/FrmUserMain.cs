@@ -76,6 +76,15 @@ namespace EnterpriseManageWELTERIX
                 MessageBox.Show("请输入新用户的密码！", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            //表中是全部用户：新增或修改的用户编码不能与其他行相同
+            foreach (DataRow row in this.tableUserInfo.Select(null, null, DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
+            {
+                if (this.tableUserInfo.Select("UserCode='" + row["UserCode"].ToString().Replace("'", "''") + "'").Length > 1)
+                {
+                    MessageBox.Show("用户编码" + row["UserCode"] + "已经存在，请重新输入！", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+            }
 
             foreach (DataRow row in this.tableUserInfo.Rows)
             {
@@ -93,6 +102,10 @@ namespace EnterpriseManageWELTERIX
                             "UPDATE S_UserInfo SET UserCode=@UserCode, UserName=@UserName, UserSex=@UserSex, Department=@Department, UserType=@UserType WHERE OID=@OID",
                             new SqlParameter("@UserCode", row["UserCode"]), new SqlParameter("@UserName", row["UserName"]), new SqlParameter("@UserSex", row["UserSex"]),
                             new SqlParameter("@Department", row["Department"]), new SqlParameter("@UserType", row["UserType"]), new SqlParameter("@OID", row["OID"]));
+                        //用户的权限随用户编码一并修改
+                        SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
+                            "UPDATE S_Permission SET UserCode=@UserCode WHERE UserCode=@OldUserCode",
+                            new SqlParameter("@UserCode", row["UserCode"]), new SqlParameter("@OldUserCode", row["UserCode", DataRowVersion.Original]));
                         break;
                     case DataRowState.Deleted:
                         //用户的权限一并删除
