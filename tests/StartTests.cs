@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
@@ -110,6 +111,13 @@ namespace Tests
             home.Close();
         }
 
+        /// <summary>The column headers that the grid shows, left to right.</summary>
+        static string[] Shown(UltraGrid grid)
+        {
+            return grid.GridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible)
+                .OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+        }
+
         /// <summary>Ticks the user in the personnel picker that the home page opens, and confirms.</summary>
         static void PickRecipient(FrmHomePage home, string userName)
         {
@@ -152,6 +160,7 @@ namespace Tests
             ShowTab(home, "tpSend");
             UltraGrid sent = Field<UltraGrid>(home, "UGSend");
             Assert.Equal(1, sent.Rows.Count);
+            Assert.Equal(new[] { "标题", "接收人", "发送时间" }, Shown(sent));
             Assert.Equal("接收人乙", sent.Rows[0].Cells["AcceptPeople"].Value);
             home.Close();
 
@@ -160,6 +169,7 @@ namespace Tests
             inbox.Show();
             UltraGrid received = Field<UltraGrid>(inbox, "UGAccept");
             Assert.Equal(1, received.Rows.Count);
+            Assert.Equal(new[] { "标题", "发送人", "发送时间" }, Shown(received));
             received.Rows[0].Selected = true;
             Click(inbox, "btnOpenAccept");
             Assert.Contains("请于周五前交周报", Field<TextBox>(inbox, "txtThingContent").Text);

@@ -78,6 +78,15 @@ namespace EnterpriseManageWELTERIX
         private void UG_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             e.Layout.Bands[0].Columns["ThingsID"].Hidden = true;
+            e.Layout.Bands[0].Columns["Content"].Hidden = true;
+            e.Layout.Bands[0].Columns["FromUserCode"].Hidden = true;
+            e.Layout.Bands[0].Columns["SeenMark"].Hidden = true;
+            //发出的待办：接收人编码和发送人（本人）不显示
+            if (sender == UGSend)
+            {
+                e.Layout.Bands[0].Columns["AcceptUserCode"].Hidden = true;
+                e.Layout.Bands[0].Columns["FromPeople"].Hidden = true;
+            }
         }
 
         #endregion
