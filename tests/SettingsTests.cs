@@ -180,10 +180,14 @@ namespace Tests
         }
 
         [Fact]
-        public void AboutBoxOpens()
+        public void AboutBoxShowsTheProgramsNameAndVersion()
         {
-            Assert.Contains("关于", Dialogs.Answer(() =>
-                ((ToolStripMenuItem)typeof(frmMDI).GetField("ddmAboutUs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mdi)).PerformClick()));
+            using (FrmAboutUs about = new FrmAboutUs())
+            {
+                about.Show();
+                Assert.Equal("市场信息咨询项目管理信息系统", Find<Label>(about, "lblProductName").Text);
+                Assert.Equal("版本：V1.1", Find<Label>(about, "lblVersion").Text);
+            }
         }
     }
 }

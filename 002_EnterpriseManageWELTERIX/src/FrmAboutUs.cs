@@ -16,10 +16,10 @@ namespace EnterpriseManageWELTERIX
 
         private void FrmAboutUs_Load(object sender, EventArgs e)
         {
-            // Name and version are read from this program's own assembly.
-            AssemblyName name = typeof(FrmAboutUs).Assembly.GetName();
-            this.lblProductName.Text = name.Name;
-            this.lblVersion.Text = "版本：" + name.Version.ToString();
+            // Product name and version are read from this program's own assembly (set in its project file).
+            Assembly assembly = typeof(FrmAboutUs).Assembly;
+            this.lblProductName.Text = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyProductAttribute))).Product;
+            this.lblVersion.Text = "版本：V" + assembly.GetName().Version.ToString(2);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
