@@ -84,6 +84,29 @@ namespace Tests
         }
 
         [Fact]
+        public void ContractDateIsSavedAndTheClaimListsFindTheProjectByIt()
+        {
+            Form form = Menu("ddmProjectEdit");
+            Find<Button>(form, "btnAdd").PerformClick();
+            Type(form, "txtProjectNumber", "SET-2");
+            Type(form, "txtProjectName", "合同项目");
+            Find<DateTimePicker>(form, "dtpContractTime").Value = new DateTime(2031, 3, 15);
+            Assert.Contains("保存成功", Click(form, "btnSave"));
+            Assert.Equal(new DateTime(2031, 3, 15), Row("SELECT ContractTime FROM Ust_ProjectInfo WHERE ProjectNumber='SET-2'")[0]);
+
+            foreach (string list in new[] { "ddmLocalWipe", "ddmPayrollWipe" })
+            {
+                Form main = Menu(list);
+                Find<DateTimePicker>(main, "dtpStartDate").Value = new DateTime(2031, 3, 1);
+                Find<DateTimePicker>(main, "dtpEndDate").Value = new DateTime(2031, 3, 31);
+                Click(main, "btnQuery");
+                UltraGrid grid = Find<UltraGrid>(main, "UG1");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("SET-2", grid.Rows[0].Cells["ProjectNumber"].Value);
+            }
+        }
+
+        [Fact]
         public void ProjectTypeAndCityAreSaved()
         {
             using (FrmProjectType types = new FrmProjectType())

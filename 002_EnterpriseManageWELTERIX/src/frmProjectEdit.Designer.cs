@@ -53,6 +53,8 @@ namespace EnterpriseManageWELTERIX
             this.label13 = new System.Windows.Forms.Label();
             this.txtAidanceSupervise = new System.Windows.Forms.TextBox();
             this.label14 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.dtpContractTime = new System.Windows.Forms.DateTimePicker();
             this.txtNote = new System.Windows.Forms.TextBox();
             this.btnAdd = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
@@ -126,6 +128,8 @@ namespace EnterpriseManageWELTERIX
             this.pnlEdit.Controls.Add(this.txtAidanceSupervise);
             this.pnlEdit.Controls.Add(this.label14);
             this.pnlEdit.Controls.Add(this.txtNote);
+            this.pnlEdit.Controls.Add(this.label15);
+            this.pnlEdit.Controls.Add(this.dtpContractTime);
             this.pnlEdit.Controls.Add(this.btnAdd);
             this.pnlEdit.Controls.Add(this.btnSave);
             this.pnlEdit.Controls.Add(this.btnDelete);
@@ -348,6 +352,22 @@ namespace EnterpriseManageWELTERIX
             this.txtNote.Size = new System.Drawing.Size(620, 21);
             this.txtNote.TabIndex = 27;
             // 
+            // label15
+            // 
+            this.label15.AutoSize = true;
+            this.label15.Location = new System.Drawing.Point(10, 174);
+            this.label15.Name = "label15";
+            this.label15.TabIndex = 32;
+            this.label15.Text = "合同日期：";
+            // 
+            // dtpContractTime
+            // 
+            this.dtpContractTime.Location = new System.Drawing.Point(95, 170);
+            this.dtpContractTime.Name = "dtpContractTime";
+            this.dtpContractTime.Size = new System.Drawing.Size(140, 21);
+            this.dtpContractTime.TabIndex = 33;
+            this.dtpContractTime.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // 
             // btnAdd
             // 
             this.btnAdd.Location = new System.Drawing.Point(430, 170);
@@ -484,6 +504,8 @@ namespace EnterpriseManageWELTERIX
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.TextBox txtAidanceSupervise;
         private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.DateTimePicker dtpContractTime;
         private System.Windows.Forms.TextBox txtNote;
         private System.Windows.Forms.Button btnAdd;
         private System.Windows.Forms.Button btnSave;

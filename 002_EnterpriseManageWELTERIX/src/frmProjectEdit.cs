@@ -84,6 +84,7 @@ namespace EnterpriseManageWELTERIX
             this.cmbCity.Text = row["City"].ToString();
             this.dtpDealTime.Value = row["DealTime"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(row["DealTime"]);
             this.dtpCompleteTime.Value = row["CompleteTime"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(row["CompleteTime"]);
+            this.dtpContractTime.Value = row["ContractTime"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(row["ContractTime"]);
             this.txtMainSupervise.Text = row["MainSupervise"].ToString();
             this.txtAidanceSupervise.Text = row["AidanceSupervise"].ToString();
             this.txtNote.Text = row["Note"].ToString();
@@ -175,6 +176,7 @@ namespace EnterpriseManageWELTERIX
             row["City"] = this.cmbCity.Text;
             row["DealTime"] = this.dtpDealTime.Value.Date;
             row["CompleteTime"] = this.dtpCompleteTime.Value.Date;
+            row["ContractTime"] = this.dtpContractTime.Value.Date;
             row["MainSupervise"] = this.txtMainSupervise.Text;
             row["AidanceSupervise"] = this.txtAidanceSupervise.Text;
             row["Note"] = this.txtNote.Text;
