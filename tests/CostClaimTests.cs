@@ -191,11 +191,13 @@ namespace Tests
         {
             int id = NewProject();
             int w = NewClaim(id);
+            Execute("UPDATE Ust_ProjectInfo SET RemoteWipe_Sum=600 WHERE ProjectID=@ID", id);
             FrmFareWipe claim = OpenFareClaim(id);
             Assert.Equal("上海", Field<TextBox>(claim, "txtTravelCity").Text);
 
             Assert.Contains("删除报销单主表的同时也会删除下属各个子报销单据，请问是否确认删除？", Click(claim, "btnDelete", DialogResult.Yes));
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Ust_FareWipeInfo WHERE ProjectID=@ID", id)));
+            Assert.Equal(0m, Scalar("SELECT RemoteWipe_Sum FROM Ust_ProjectInfo WHERE ProjectID=@ID", id));
             Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT (SELECT COUNT(*) FROM Ust_FareWipe_LongTraffic WHERE WInfoID=@ID) + (SELECT COUNT(*) FROM Ust_FareWipe_Payroll WHERE WInfoID=@ID)", w)));
             Assert.Equal("", Field<TextBox>(claim, "txtTravelCity").Text);
         }

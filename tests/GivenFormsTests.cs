@@ -104,6 +104,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ProjectTotalsFollowASaveInEitherLocalWindow()
+        {
+            int id = NewProject(false);
+            FrmLocalWipe claim = OpenLocalClaim(id);
+            NewRow(Field<UltraGrid>(claim, "UGOperation"), "Subject", "场地费", "UnitPrice", "12.5", "Number", "4");
+            NewRow(Field<UltraGrid>(claim, "UGPayroll"), "Name", "张三", "UnitPrice", "3", "SampleNumber", "100");
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            string totals = "SELECT OperationWipe_Sum, Payroll_Sum, LocalWipe_Sum FROM Ust_ProjectInfo WHERE ProjectID=@ID";
+            Assert.Equal(new object[] { 50m, 300m, 350m }, Query(totals, id).Rows[0].ItemArray);
+
+            Menu("ddmPayrollWipe");
+            DoubleClick(Field<UltraGrid>(mdi.ActiveMdiChild, "UG1"), id);
+            FrmPayrollWipe payroll = (FrmPayrollWipe)mdi.ActiveMdiChild;
+            NewRow(Field<UltraGrid>(payroll, "UG1"), "Name", "王五", "UnitPrice", "2", "SampleNumber", "50", "EncourageMoney", "5");
+            Assert.Contains("保存成功！", Click(payroll, "btnSave"));
+            Assert.Equal(new object[] { 50m, 405m, 455m }, Query(totals, id).Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void LocalClaimDeletesDetailRowsAndBackReturnsToTheList()
         {
             int id = NewProject(true);

@@ -37,29 +37,26 @@ BEGIN
   DEALLOCATE PREPARE stmt;
 END //
 
--- 本地项目费用合计（运作费 + 劳务费）存入 LocalWipe_Sum
+-- 本地项目费用合计：运作费存入 OperationWipe_Sum，劳务费存入 Payroll_Sum，两者之和存入 LocalWipe_Sum
+-- （Ust_OperationWipe、Ust_PayrollWipe 由本地项目报销、劳务费、运作费三个窗体共用，三个过程都刷新这三列）
 CREATE PROCEDURE p_StaLocalWipeSumPay(IN pProjectID INT)
 BEGIN
-  UPDATE Ust_ProjectInfo SET LocalWipe_Sum =
-    (SELECT IFNULL(SUM(PayMoney),0) FROM Ust_OperationWipe WHERE ProjectID = pProjectID)
-    + (SELECT IFNULL(SUM(ConfirePay),0) FROM Ust_PayrollWipe WHERE ProjectID = pProjectID)
+  UPDATE Ust_ProjectInfo SET
+    OperationWipe_Sum = (SELECT IFNULL(SUM(PayMoney),0) FROM Ust_OperationWipe WHERE ProjectID = pProjectID),
+    Payroll_Sum = (SELECT IFNULL(SUM(ConfirePay),0) FROM Ust_PayrollWipe WHERE ProjectID = pProjectID),
+    LocalWipe_Sum = (SELECT IFNULL(SUM(PayMoney),0) FROM Ust_OperationWipe WHERE ProjectID = pProjectID)
+      + (SELECT IFNULL(SUM(ConfirePay),0) FROM Ust_PayrollWipe WHERE ProjectID = pProjectID)
   WHERE ProjectID = pProjectID;
 END //
 
--- 运作费合计存入 OperationWipe_Sum
 CREATE PROCEDURE p_StaOperationWipeSumPay(IN pProjectID INT)
 BEGIN
-  UPDATE Ust_ProjectInfo SET OperationWipe_Sum =
-    (SELECT IFNULL(SUM(PayMoney),0) FROM Ust_OperationWipe WHERE ProjectID = pProjectID)
-  WHERE ProjectID = pProjectID;
+  CALL p_StaLocalWipeSumPay(pProjectID);
 END //
 
--- 劳务费合计存入 Payroll_Sum
 CREATE PROCEDURE p_StaPayrollWipeSumPay(IN pProjectID INT)
 BEGIN
-  UPDATE Ust_ProjectInfo SET Payroll_Sum =
-    (SELECT IFNULL(SUM(ConfirePay),0) FROM Ust_PayrollWipe WHERE ProjectID = pProjectID)
-  WHERE ProjectID = pProjectID;
+  CALL p_StaLocalWipeSumPay(pProjectID);
 END //
 
 -- 公司运营情况月报：起止日期在报表期间内的项目各一行；重算时保留各行已填的 PrepaidExpenses

@@ -43,14 +43,17 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// 删除报销单及其明细
+        /// 删除报销单及其明细，再重算项目的 RemoteWipe_Sum
         /// </summary>
         public void DataDelete(int winfoID)
         {
+            DataTable claim = Db.Query("SELECT ProjectID FROM Ust_FareWipeInfo WHERE WInfoID=@WInfoID", new SqlParameter("@WInfoID", winfoID));
             Db.Execute("DELETE FROM Ust_FareWipe_LongTraffic WHERE WInfoID=@WInfoID; DELETE FROM Ust_FareWipe_InCity WHERE WInfoID=@WInfoID; "
                 + "DELETE FROM Ust_FareWipe_Other WHERE WInfoID=@WInfoID; DELETE FROM Ust_FareWipe_Operation WHERE WInfoID=@WInfoID; "
                 + "DELETE FROM Ust_FareWipe_Payroll WHERE WInfoID=@WInfoID; DELETE FROM Ust_FareWipeInfo WHERE WInfoID=@WInfoID",
                 new SqlParameter("@WInfoID", winfoID));
+            if (claim.Rows.Count > 0)
+                StatRemoteWipeSumPay(Convert.ToInt32(claim.Rows[0][0]));
         }
 
         /// <summary>
