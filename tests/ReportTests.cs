@@ -123,6 +123,7 @@ namespace Tests
             UltraGrid grid = Field<UltraGrid>(report, "UG1");
             Assert.Equal(2, grid.Rows.Count);
             Assert.Equal(80m, RowOf(grid, "Name", "访问员1").Cells["ConfirePay"].Value);
+            Assert.Empty(grid.GridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.HeaderText.StartsWith("Project")));
 
             ISheet sheet = Export(report);
             Assert.Equal("2032年5月劳务费", sheet.GetRow(0).GetCell(0).ToString());

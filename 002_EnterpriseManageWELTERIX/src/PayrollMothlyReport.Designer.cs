@@ -475,6 +475,7 @@ namespace EnterpriseManageWELTERIX
             this.UG1.Name = "UG1";
             this.UG1.Size = new System.Drawing.Size(1115, 594);
             this.UG1.TabIndex = 21;
+            this.UG1.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UG1_InitializeLayout);
             // 
             // buttonEdit1
             // 
