@@ -207,43 +207,6 @@ namespace Tests
         }
 
         [Fact]
-        public void MonthReportIsComputedKeepingPrepaidExpenses()
-        {
-            Guid monthRepID = Guid.NewGuid();
-            SQLHelper.ExecuteNonQuery(Conn, CommandType.Text, "INSERT INTO Ust_MonthReport VALUES(@id, '2031年1月', '2031-01-01', '2031-01-31')", new SqlParameter("@id", monthRepID));
-            int projectID = NewProject("M-1", "2031-01-05", "2031-01-20", 1000m);
-            NewProject("M-2", "2031-01-05", "2031-02-20", 1000m);
-            SQLHelper.ExecuteNonQuery(Conn, CommandType.Text, "INSERT INTO Ust_PayrollWipe(WPayrollID, ProjectID, ConfirePay) VALUES(1, @p, 300)", new SqlParameter("@p", projectID));
-
-            SQLHelper.ExecuteNonQuery(Conn, "p_StaMonthReport", new SqlParameter("@MonthRepID", monthRepID));
-            DataRow row = One(Sql("SELECT * FROM Ust_Month_YYQK WHERE MonthRepID=@m", new SqlParameter("@m", monthRepID)));
-            SQLHelper.ExecuteNonQuery(Conn, CommandType.Text, "UPDATE Ust_Month_YYQK SET PrepaidExpenses=@PrepaidExpenses WHERE ID=@ID",
-                new SqlParameter("@ID", row["ID"]), new SqlParameter("@PrepaidExpenses", 100m));
-            SQLHelper.ExecuteNonQuery(Conn, "p_StaMonthReport", new SqlParameter("@MonthRepID", monthRepID));
-
-            row = One(Sql("SELECT * FROM Ust_Month_YYQK WHERE MonthRepID=@m", new SqlParameter("@m", monthRepID)));
-            Assert.Equal(new object[] { 1000m, 300m, 100m, 600m, 0.6m }, new[] { row["ProjectTotalMoney"], row["Payroll_Sum"], row["PrepaidExpenses"], row["Profit"], row["ProfitRate"] });
-            Assert.Equal(monthRepID, row["MonthRepID"]);
-        }
-
-        [Fact]
-        public void YearReportFillsTwelveMonthsKeepingPrepaidExpenses()
-        {
-            Guid yearRepID = Guid.NewGuid();
-            SQLHelper.ExecuteNonQuery(Conn, CommandType.Text, "INSERT INTO Ust_YearReport VALUES(@id, '2032年', 2032)", new SqlParameter("@id", yearRepID));
-            NewProject("Y-1", "2032-03-02", "2032-03-30", 800m);
-            SQLHelper.ExecuteNonQuery(Conn, "p_StaYearReport", new SqlParameter("@YearRepID", yearRepID));
-            SQLHelper.ExecuteNonQuery(Conn, CommandType.Text, "UPDATE Ust_YearReportTable SET PrepaidExpenses=200 WHERE YearRepID=@y AND OrderID=3", new SqlParameter("@y", yearRepID));
-            SQLHelper.ExecuteNonQuery(Conn, "p_StaYearReport", new SqlParameter("@YearRepID", yearRepID));
-
-            DataTable table = Sql("SELECT * FROM Ust_YearReportTable WHERE YearRepID=@y ORDER BY OrderID", new SqlParameter("@y", yearRepID));
-            Assert.Equal(12, table.Rows.Count);
-            DataRow march = table.Rows[2];
-            Assert.Equal(new object[] { "3月", 800m, 200m, 600m }, new[] { march["Months"], march["Sale"], march["PrepaidExpenses"], march["ProfitTotal"] });
-            Assert.Equal(0m, table.Rows[3]["Sale"]);
-        }
-
-        [Fact]
         public void EmployeeResultsAreComputedListedAndUpdated()
         {
             Guid monthRepID = Guid.NewGuid();

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DataAccess;
 using EnterpriseManageWELTERIX;
@@ -19,19 +20,21 @@ namespace Tests
     public class ReportTests : MdiTest
     {
         #region 辅助
-        /// <summary>Clicks a button as a user does: only a visible one (the trial build hides some), the grid, losing the focus, ending its row edit first.</summary>
-        static List<string> Press(object form, string button, Func<Action, List<string>> answer)
+        /// <summary>Clicks a button as a user does: only a visible one, the grid, losing the focus, ending its row edit first.
+        /// A button that the trial build hides stays hidden (trial): its click handler is called behind the restriction.</summary>
+        static List<string> Press(object form, string button, Func<Action, List<string>> answer, bool trial = false)
         {
             UltraGrid grid = Field<UltraGrid>(form, "UG1");
             grid.GridView.BindingContext[grid.GridView.DataSource].EndCurrentEdit();
             Button b = Field<Button>(form, button);
-            Assert.True(b.Visible, button);
-            return answer(() => b.PerformClick());
+            Assert.True(b.Visible != trial, button);
+            MethodInfo handler = form.GetType().GetMethod(button + "_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            return answer(() => { if (trial) handler.Invoke(form, new object[] { b, EventArgs.Empty }); else b.PerformClick(); });
         }
 
-        static string Click(object form, string button)
+        static string Click(object form, string button, bool trial = false)
         {
-            return string.Join("|", Press(form, button, action => Dialogs.Answer(action)));
+            return string.Join("|", Press(form, button, action => Dialogs.Answer(action), trial));
         }
 
         /// <summary>A project running between the two dates with the given money, one payroll line per fee and a commission plan; returns its ID.</summary>
@@ -71,33 +74,42 @@ namespace Tests
             return mdi.ActiveMdiChild;
         }
 
-        static ISheet Export(object form)
+        static ISheet Export(object form, bool trial = false)
         {
             string path = Path.Combine(Path.GetTempPath(), "report" + Guid.NewGuid().ToString("N") + ".xls");
-            Assert.Contains("导出Excel成功!", Press(form, "btnExport", action => Dialogs.SaveAs(action, path)));
+            Assert.Contains("导出Excel成功!", Press(form, "btnExport", action => Dialogs.SaveAs(action, path), trial));
             using (FileStream stream = File.OpenRead(path))
                 return new HSSFWorkbook(stream).GetSheetAt(0);
         }
         #endregion
 
         [Fact]
-        public void MonthReportIsMadeAndOpensWithTheTrialButtonsHidden()
+        public void MonthReportIsComputedSavedAndExportedBehindTheTrialButtons()
         {
+            NewProject("MR1", "2031-03-02", "2031-03-20", 1000m, new[] { 333m });
+            NewProject("MR2", "2031-03-05", "2031-04-20", 1000m, new decimal[0]);
             Menu("ddmMonthReport");
             LaborMothlyReport report = Assert.IsType<LaborMothlyReport>(NewMonthReport("2031年3月运营", new DateTime(2031, 3, 1), new DateTime(2031, 3, 31)));
             Assert.Equal("2031年3月运营", Field<Label>(report, "lblRepTitle").Text);
-            Assert.All(new[] { "btnExport", "btnStatistic", "btnSave" }, b => Assert.False(Field<Control>(report, b).Visible));
+
+            // 结算: only the project that runs inside the month, its profit and the rate as a percentage with one decimal.
+            Assert.Equal("计算成功！", Click(report, "btnStatistic", true));
+            UltraGrid grid = Field<UltraGrid>(report, "UG1");
+            UltraGridRow row = Assert.Single(grid.Rows);
+            Assert.Equal(new object[] { "MR1", 333m, 667m, "66.7%" }, new[] { row.Cells["ProjectNumber"].Value, row.Cells["Payroll_Sum"].Value, row.Cells["Profit"].Value, row.Cells["ProfitRate"].Value });
+
+            row.Cells["PrepaidExpenses"].Value = 100m;
+            Assert.Equal("保存成功！", Click(report, "btnSave", true));
+            Assert.Equal(100m, Query("SELECT PrepaidExpenses FROM Ust_Month_YYQK WHERE ID=@ID", Convert.ToInt32(row.Cells["ID"].Value)).Rows[0][0]);
+            Assert.Equal("计算成功！", Click(report, "btnStatistic", true));
+            row = grid.Rows[0];
+            Assert.Equal(new object[] { 100m, 567m, "56.7%" }, new[] { row.Cells["PrepaidExpenses"].Value, row.Cells["Profit"].Value, row.Cells["ProfitRate"].Value });
+
+            ISheet sheet = Export(report, true);
+            Assert.Equal(new[] { "MR1", "567.00", "56.7%" }, new[] { sheet.GetRow(2).GetCell(0).ToString(), sheet.GetRow(2).GetCell(10).ToString(), sheet.GetRow(2).GetCell(11).ToString() });
 
             Click(report, "btnBack");
             Assert.IsType<FrmMonthReportMain>(mdi.ActiveMdiChild);
-
-            // A computed row shows its profit rate as a percentage with one decimal.
-            int project = NewProject("MR1", "2031-03-02", "2031-03-20", 1000m, new decimal[0]);
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text,
-                "INSERT INTO Ust_Month_YYQK (MonthRepID, OrderID, ProjectID, ProfitRate) SELECT MonthRepID, 1, @P, 0.1234 FROM Ust_MonthReport WHERE RepTitle=@T",
-                new SqlParameter("@P", project), new SqlParameter("@T", "2031年3月运营"));
-            DoubleClick(Field<UltraGrid>(mdi.ActiveMdiChild, "UG1"), "2031年3月运营");
-            Assert.Equal("12.3%", Field<UltraGrid>(mdi.ActiveMdiChild, "UG1").Rows[0].Cells["ProfitRate"].Value);
         }
 
         [Fact]
@@ -170,8 +182,9 @@ namespace Tests
         }
 
         [Fact]
-        public void YearReportIsMadeOpenedAndExported()
+        public void YearReportIsComputedSavedBehindTheTrialButtonsAndExported()
         {
+            NewProject("YR1", "2034-03-02", "2034-03-30", 800m, new decimal[0]);
             Menu("ddmYearReport");
             Form list = mdi.ActiveMdiChild;
             Field<TextBox>(list, "txtRepTitle").Text = "2034年度汇总";
@@ -180,10 +193,20 @@ namespace Tests
             DoubleClick(Field<UltraGrid>(list, "UG1"), "2034年度汇总");
             FrmYearReport report = Assert.IsType<FrmYearReport>(mdi.ActiveMdiChild);
 
+            Assert.Equal("计算成功！", Click(report, "btnStatistic", true));
+            UltraGrid grid = Field<UltraGrid>(report, "UG1");
+            Assert.Equal(12, grid.Rows.Count);
+            Assert.Equal(new object[] { "3月", 800m, 0m }, new[] { grid.Rows[2].Cells["Months"].Value, grid.Rows[2].Cells["Sale"].Value, grid.Rows[3].Cells["Sale"].Value });
+            grid.Rows[2].Cells["PrepaidExpenses"].Value = 200m;
+            Assert.Equal("保存成功！", Click(report, "btnSave", true));
+            Assert.Equal("计算成功！", Click(report, "btnStatistic", true));
+            Assert.Equal(new object[] { 200m, 600m }, new[] { grid.Rows[2].Cells["PrepaidExpenses"].Value, grid.Rows[2].Cells["ProfitTotal"].Value });
+
             ISheet sheet = Export(report);
             Assert.Equal("2034年度汇总", sheet.GetRow(0).GetCell(0).ToString());
             Assert.Equal("月份", sheet.GetRow(1).GetCell(1).ToString());
-            Assert.Equal("合计：", sheet.GetRow(2).GetCell(0).ToString());
+            Assert.Equal(new[] { "3月", "800.00" }, new[] { sheet.GetRow(4).GetCell(1).ToString(), sheet.GetRow(4).GetCell(2).ToString() });
+            Assert.Equal("合计：", sheet.GetRow(14).GetCell(0).ToString());
 
             Click(report, "btnBack");
             Assert.IsType<FrmYearReportMain>(mdi.ActiveMdiChild);
