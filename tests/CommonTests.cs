@@ -56,7 +56,7 @@ namespace Tests
 
         [Theory]
         [InlineData("", "")]
-        [InlineData("0", "")]
+        [InlineData("0", "必须是正整数")]
         [InlineData("2147483647", "")]
         [InlineData("2147483648", "必须是正整数")]
         [InlineData("99999999999999999999", "必须是正整数")]
@@ -114,6 +114,11 @@ namespace Tests
                 typeof(DataGridView).GetMethod("OnDataError", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { false, error });
                 Assert.Equal("Number列 格式不对", grid.Rows[0].ErrorText);
                 Assert.True(error.Cancel);
+
+                // A missing value whose message doesn't name the column in Chinese marks the cell that raised it.
+                error = new DataGridViewDataErrorEventArgs(new NoNullAllowedException("Column 'Number' does not allow nulls."), 1, 0, DataGridViewDataErrorContexts.Commit);
+                typeof(DataGridView).GetMethod("OnDataError", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { false, error });
+                Assert.Equal("Column 'Number' does not allow nulls.", grid.Rows[0].Cells[1].ErrorText);
                 form.Close();
             }
         }

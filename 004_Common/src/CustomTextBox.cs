@@ -34,7 +34,7 @@ namespace Common
             if (m.Msg == WM_PAINT)
             {
                 //画笔
-                System.Drawing.Pen p = new System.Drawing.Pen(System.Drawing.Brushes.Black, 1.5f);
+                using (System.Drawing.Pen p = new System.Drawing.Pen(System.Drawing.Brushes.Black, 1.5f))
                 //画线
                 using (System.Drawing.Graphics g = this.CreateGraphics())
                 {

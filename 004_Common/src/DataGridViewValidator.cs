@@ -90,10 +90,11 @@ namespace Common
             else if (e.Exception is System.Data.NoNullAllowedException)  //不能为空时出的错误
             {
                 // The column name is cut from the text between 列“ and ”; for 列“Name”, startnum
-                // points at N and endnum at e.
+                // points at N and endnum at e. A message without these marks (another language)
+                // names no column, and the error goes to the cell that raised it.
                 int startnum = errmsg.IndexOf("列“") + 2; //消息框里中文的占两个字符
                 int endnum = errmsg.IndexOf("”") - 1; //消息框里中文的占两个字符
-                string colname = errmsg.Substring(startnum, endnum - startnum + 1);
+                string colname = startnum > 1 && endnum >= startnum ? errmsg.Substring(startnum, endnum - startnum + 1) : _gridview.Columns[e.ColumnIndex].Name;
                 _gridview.Rows[e.RowIndex].Cells[colname].ErrorText = errmsg;
                 _gridview.EndEdit();
             }

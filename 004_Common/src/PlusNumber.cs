@@ -26,8 +26,8 @@ namespace Common
             {
                 long value;
                 // Digit strings above int.MaxValue fail, e.g. 2147483648, as do overlong ones that
-                // overflow long. "0" passes.
-                if (!long.TryParse(inputValue, out value) || value > int.MaxValue)
+                // overflow long. "0" fails, since it is not positive.
+                if (!long.TryParse(inputValue, out value) || value < 1 || value > int.MaxValue)
                     errorMessage = "必须是正整数";
             }
             else
