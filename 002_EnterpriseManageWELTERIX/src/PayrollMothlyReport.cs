@@ -153,16 +153,16 @@ namespace EnterpriseManageWELTERIX
         }
 
         /// <summary>
-        /// 保存预付费
+        /// 保存劳务费明细
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Only rows edited since the last AcceptChanges are visited. Rows filtered in through
-            // the query button belong to a different table and are not seen here.
+            // Only rows edited since the last AcceptChanges are visited, in the table the grid
+            // shows, which the query button replaces with its results.
             DataView dv = new DataView(tableMonthReportTable, "", "", DataViewRowState.ModifiedCurrent);
             foreach (DataRowView item in dv)
             {
-                if (item.Row.HasVersion(DataRowVersion.Original) && item.Row["PrepaidExpenses", DataRowVersion.Default] != item.Row["PrepaidExpenses", DataRowVersion.Original])
+                if (item.Row.HasVersion(DataRowVersion.Original))
                 {
                     DataUpdate(item.Row);
                 }
@@ -240,14 +240,26 @@ namespace EnterpriseManageWELTERIX
         }
 
         /// <summary>
-        /// 更改预付费
+        /// 更改劳务费明细
         /// </summary>
         private void DataUpdate(DataRow row)
         {
-            string sql = "UPDATE Ust_Month_YYQK SET PrepaidExpenses=@PrepaidExpenses WHERE ID=@ID";
+            string sql = "UPDATE Ust_Month_Payroll SET OrderID=@OrderID, Name=@Name, SampleNumber=@SampleNumber, UnitPrice=@UnitPrice, BlankOutNumber=@BlankOutNumber, RegularNumber=@RegularNumber, ShouldPay=@ShouldPay, DetractTax=@DetractTax, DetractOtherMoney=@DetractOtherMoney, EncourageMoney=@EncourageMoney, ConfirePay=@ConfirePay, SignAccept=@SignAccept, Note=@Note WHERE ID=@ID";
             SqlParameter[] sqlparams ={
                                       new SqlParameter("@ID", row["ID"]),
-                                      new SqlParameter("@PrepaidExpenses", row["PrepaidExpenses"])
+                                      new SqlParameter("@OrderID", row["OrderID"]),
+                                      new SqlParameter("@Name", row["Name"]),
+                                      new SqlParameter("@SampleNumber", row["SampleNumber"]),
+                                      new SqlParameter("@UnitPrice", row["UnitPrice"]),
+                                      new SqlParameter("@BlankOutNumber", row["BlankOutNumber"]),
+                                      new SqlParameter("@RegularNumber", row["RegularNumber"]),
+                                      new SqlParameter("@ShouldPay", row["ShouldPay"]),
+                                      new SqlParameter("@DetractTax", row["DetractTax"]),
+                                      new SqlParameter("@DetractOtherMoney", row["DetractOtherMoney"]),
+                                      new SqlParameter("@EncourageMoney", row["EncourageMoney"]),
+                                      new SqlParameter("@ConfirePay", row["ConfirePay"]),
+                                      new SqlParameter("@SignAccept", row["SignAccept"]),
+                                      new SqlParameter("@Note", row["Note"])
                                   };
             SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, sqlparams);
         }
@@ -271,7 +283,8 @@ namespace EnterpriseManageWELTERIX
             string sql = "";
             sql = "";
             List<SqlParameter> queryParams = new List<SqlParameter>();
-            // Each filter begins with AND so it can follow "Where 1=1" in any combination.
+            // Each filter begins with AND so it can follow the report's own condition in any
+            // combination.
             if (txtSupervise.Text != "")
             {
                 sql += "AND Name like @Name ";
@@ -285,7 +298,7 @@ namespace EnterpriseManageWELTERIX
                 sql += "AND DealTime >= '" + dtpStartDate.Value.ToString("yyyy-MM-dd") + "'";
             if (dtpEndDate.Value != Convert.ToDateTime("2010-01-01"))
                 sql += "AND CompleteTime <= '" + dtpEndDate.Value.ToString("yyyy-MM-dd") + "'";
-            // At least one condition is required; an empty filter would list every report's rows.
+            // At least one condition is required; an empty filter would list the whole report.
             if (sql == "")
             {
                 MessageBox.Show("请先填写查询条件！", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -296,18 +309,18 @@ namespace EnterpriseManageWELTERIX
                 string strSql = "SELECT * FROM Ust_Month_Payroll ";
                 if (sql != "")
                 {
-                    strSql = strSql + "Where 1=1 " + sql;
+                    strSql = strSql + "Where MonthRepID=@MonthRepID " + sql;
+                    queryParams.Add(new SqlParameter("@MonthRepID", monthRepID));
                     SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, strSql, ds, new string[] { "ProjectInfo" }, queryParams.ToArray());
                 }
                 else 
                 {
                     SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, strSql, ds, new string[] { "ProjectInfo" }, queryParams.ToArray());
                 }           
-                // Results are bound to a new table, which replaces tableMonthReportTable as the
-                // grid's data source until the next BindUG.
-                DataTable proinfotable = new DataTable();
-                proinfotable = ds.Tables[0].Copy();
-                this.UG1.DataSource = proinfotable;
+                // Results replace tableMonthReportTable as the grid's data source, so Save and
+                // Back see the edits made to them.
+                tableMonthReportTable = ds.Tables[0].Copy();
+                this.UG1.DataSource = tableMonthReportTable;
                 this.UG1.DataBind();
                 ds.Dispose();
             }
