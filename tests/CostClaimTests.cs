@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EnterpriseManageWELTERIX;
@@ -182,8 +183,41 @@ namespace Tests
             Assert.Equal("杭州", Scalar("SELECT TravelCity FROM Ust_FareWipeInfo WHERE ProjectID=@ID", id));
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM Ust_FareWipe_LongTraffic WHERE WInfoID=@ID", w)));
 
+            // The saved line deleted and a new one typed before saving: the new line takes its place.
+            UltraGrid longTraffic = Field<UltraGrid>(claim, "UG1LongTraffic");
+            longTraffic.Rows[0].Selected = true;
+            Dialogs.Answer(() => longTraffic.DeleteSelectedRows(), DialogResult.Yes);
+            TypeNewRow(longTraffic, "StartPlace", "广州");
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            Assert.Equal("广州", Assert.Single(Query("SELECT StartPlace FROM Ust_FareWipe_LongTraffic WHERE WInfoID=@ID", w).Rows.Cast<DataRow>())[0]);
+
             Click(claim, "btnBack");
             Assert.IsType<FrmFareWipeMain>(mdi.ActiveMdiChild);
+        }
+
+        [Fact]
+        public void FareClaimPastesCopiedPayrollRowsKeepingUnsavedEdits()
+        {
+            int id = NewProject();
+            int w = NewClaim(id);
+            FrmFareWipe claim = OpenFareClaim(id);
+            UltraGrid payroll = Field<UltraGrid>(claim, "UG5Payroll");
+
+            // A row copied before it is saved is not in the database: nothing is pasted.
+            TypeNewRow(payroll, "Name", "王五");
+            Select(payroll, "Name", "王五");
+            payroll.PerformAction(UltraGridAction.Copy);
+            payroll.PerformAction(UltraGridAction.Paste);
+            Assert.Equal(1, payroll.Rows.Count);
+
+            // A saved row copied and edited, then pasted twice: the edit stays and one copy is added.
+            Select(payroll, "Name", "张三");
+            payroll.PerformAction(UltraGridAction.Copy);
+            payroll.Rows[0].Cells["ConfirePay"].Value = 120m;
+            payroll.PerformAction(UltraGridAction.Paste);
+            payroll.PerformAction(UltraGridAction.Paste);
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            Assert.Equal(new object[] { 120m, 100m }, Query("SELECT ConfirePay FROM Ust_FareWipe_Payroll WHERE WInfoID=@ID ORDER BY ID", w).Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]

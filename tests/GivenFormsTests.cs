@@ -50,6 +50,20 @@ namespace Tests
             }
         }
 
+        /// <summary>Selects every row of the grid and deletes them, answering the prompt with Yes.</summary>
+        static void DeleteAll(UltraGrid grid)
+        {
+            foreach (UltraGridRow row in grid.Rows) row.Selected = true;
+            Dialogs.Answer(() => grid.DeleteSelectedRows(), DialogResult.Yes);
+        }
+
+        static List<object> Column(string sql, int id)
+        {
+            var values = new List<object>();
+            foreach (DataRow row in Query(sql, id).Rows) values.Add(row[0]);
+            return values;
+        }
+
         static UltraGridRow RowOf(UltraGrid grid, int projectID)
         {
             return RowOf(grid, "ProjectID", projectID);
@@ -101,6 +115,41 @@ namespace Tests
             Assert.Equal("￥50.00", Field<TextBox>(claim, "ctxtOperationSum").Text);
             Assert.Equal("￥275.00", Field<TextBox>(claim, "ctxtPayrollSum").Text);
             Assert.Equal("325.00", Field<TextBox>(claim, "ctxtLocalSum").Text);
+
+            // Each grid's saved rows deleted and a new row typed before saving: the new rows take their place.
+            DeleteAll(Field<UltraGrid>(claim, "UGOperation"));
+            DeleteAll(Field<UltraGrid>(claim, "UGPayroll"));
+            NewRow(Field<UltraGrid>(claim, "UGOperation"), "Subject", "印刷费");
+            NewRow(Field<UltraGrid>(claim, "UGPayroll"), "Name", "李四");
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            Assert.Equal(new object[] { "印刷费" }, Column("SELECT Subject FROM Ust_OperationWipe WHERE ProjectID=@ID", id));
+            Assert.Equal(new object[] { "李四" }, Column("SELECT Name FROM Ust_PayrollWipe WHERE ProjectID=@ID", id));
+        }
+
+        [Fact]
+        public void LocalClaimPastesCopiedPayrollRowsKeepingUnsavedEdits()
+        {
+            int id = NewProject(true);
+            FrmLocalWipe claim = OpenLocalClaim(id);
+            UltraGrid ug = Field<UltraGrid>(claim, "UGPayroll");
+
+            // A row copied before it is saved is not in the database: nothing is pasted.
+            NewRow(ug, "Name", "王五");
+            ug.GridView.ClearSelection();
+            ug.Rows[2].Selected = true;
+            ug.PerformAction(UltraGridAction.Copy);
+            ug.PerformAction(UltraGridAction.Paste);
+            Assert.Equal(2, ug.Rows.Count);
+
+            // A saved row copied, another row edited, then pasted twice: the edit stays and one copy is added.
+            ug.GridView.ClearSelection();
+            ug.Rows[1].Selected = true;
+            ug.PerformAction(UltraGridAction.Copy);
+            ug.Rows[0].Cells["Name"].Value = "张三丰";
+            ug.PerformAction(UltraGridAction.Paste);
+            ug.PerformAction(UltraGridAction.Paste);
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            Assert.Equal(new object[] { "张三丰", "李四", "李四" }, Column("SELECT Name FROM Ust_PayrollWipe WHERE ProjectID=@ID ORDER BY WPayrollID", id));
         }
 
         [Fact]
@@ -172,6 +221,14 @@ namespace Tests
             RowOf(ug, id).Selected = true;
             Assert.Contains("反审核成功！", Click(list, "btnReverseAudit"));
             Assert.Equal(false, Query("SELECT LocalWipe_IsAudit FROM Ust_ProjectInfo WHERE ProjectID=@ID", id).Rows[0][0]);
+
+            // A user who may audit the operating costs alone is not offered the local claims' audit.
+            Execute("INSERT INTO S_Permission (UserCode, ModuleCode, OperationCode) VALUES ('hg_auditor', '0303', 'Audit'), ('hg_auditor', '0303', 'ReverseAudit')", 0);
+            list.Close();
+            SystemDataCache.UserCode = "hg_auditor";
+            Menu("ddmLocalWipe");
+            Assert.False(Field<Control>(mdi.ActiveMdiChild, "btnAudit").Visible);
+            Assert.False(Field<Control>(mdi.ActiveMdiChild, "btnReverseAudit").Visible);
         }
 
         [Fact]
@@ -204,6 +261,13 @@ namespace Tests
             Assert.Equal(new[] { "2", "印刷费", "30.00" }, new[] { Text(sheet, 5, 0), Text(sheet, 5, 1), Text(sheet, 5, 4) });
             Assert.Null(Text(sheet, 6, 0));
 
+            // Every row deleted and a new one typed before saving: the new row takes their place.
+            UltraGrid ug = Field<UltraGrid>(claim, "UGOperation");
+            DeleteAll(ug);
+            NewRow(ug, "Subject", "加班费");
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            Assert.Equal(new object[] { "加班费" }, Column("SELECT Subject FROM Ust_OperationWipe WHERE ProjectID=@ID", id));
+
             Click(claim, "btnBack");
             Assert.IsType<FrmLocalWipeMain>(mdi.ActiveMdiChild);
         }
@@ -225,6 +289,12 @@ namespace Tests
             ISheet sheet = Export(claim, "劳务费");
             Assert.Equal(new[] { "赵六", "105.00" }, new[] { Text(sheet, 4, 1), Text(sheet, 4, 10) });
             Assert.Equal(new[] { "合计：", "100", "210.00" }, new[] { Text(sheet, 5, 0), Text(sheet, 5, 2), Text(sheet, 5, 10) });
+
+            // Every row deleted and a new one typed before saving: the new row takes their place.
+            DeleteAll(ug);
+            NewRow(ug, "Name", "孙七");
+            Assert.Contains("保存成功！", Click(claim, "btnSave"));
+            Assert.Equal(new object[] { "孙七" }, Column("SELECT Name FROM Ust_PayrollWipe WHERE ProjectID=@ID", id));
         }
 
         [Fact]

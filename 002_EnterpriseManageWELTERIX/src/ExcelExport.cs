@@ -93,6 +93,7 @@ namespace EnterpriseManageWELTERIX
             }
             catch (Exception e)
             {
+                xlApp.Quit();
                 MessageBox.Show("导出文件时出错,文件可能正被打开!\r\n" + e.Message,
                                 "导出错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -64,7 +64,7 @@ namespace EnterpriseManageWELTERIX
 		{
 			e.Row.Cells["WInfoID"].Value = currentWInfoID;
 			int id = 0;
-			if (tableFareWipe_LongTraffic.Rows.Count >0)
+			if (tableFareWipe_LongTraffic.Rows.Count >0 && tableFareWipe_LongTraffic.Compute("Max(ID)",null) != DBNull.Value)
 				id = int.Parse(tableFareWipe_LongTraffic.Compute("Max(ID)",null).ToString());
 			e.Row.Cells["ID"].Value = id+1;
 			e.Row.Cells["OrderID"].Value = id+1;
@@ -100,7 +100,7 @@ namespace EnterpriseManageWELTERIX
 		{
 			e.Row.Cells["WInfoID"].Value = currentWInfoID;
 			int id = 0;
-			if (tableFareWipe_InCity.Rows.Count >0)
+			if (tableFareWipe_InCity.Rows.Count >0 && tableFareWipe_InCity.Compute("Max(ID)",null) != DBNull.Value)
 				id = int.Parse(tableFareWipe_InCity.Compute("Max(ID)",null).ToString());
 			e.Row.Cells["ID"].Value = id+1;
 			e.Row.Cells["OrderID"].Value = id+1;
@@ -111,7 +111,7 @@ namespace EnterpriseManageWELTERIX
 		{
 			e.Row.Cells["WInfoID"].Value = currentWInfoID;
 			int id = 0;
-			if (tableFareWipe_Other.Rows.Count >0)
+			if (tableFareWipe_Other.Rows.Count >0 && tableFareWipe_Other.Compute("Max(ID)",null) != DBNull.Value)
 				id = int.Parse(tableFareWipe_Other.Compute("Max(ID)",null).ToString());
 			e.Row.Cells["ID"].Value = id+1;
 			e.Row.Cells["OrderID"].Value = id+1;
@@ -147,7 +147,7 @@ namespace EnterpriseManageWELTERIX
 		{
 			e.Row.Cells["WInfoID"].Value = currentWInfoID;
 			int id = 0;
-			if (tableFareWipe_Operation.Rows.Count >0)
+			if (tableFareWipe_Operation.Rows.Count >0 && tableFareWipe_Operation.Compute("Max(ID)",null) != DBNull.Value)
 				id = int.Parse(tableFareWipe_Operation.Compute("Max(ID)",null).ToString());
 			e.Row.Cells["ID"].Value = id+1;
 			e.Row.Cells["OrderID"].Value = id+1;
@@ -170,7 +170,7 @@ namespace EnterpriseManageWELTERIX
 		{
 			e.Row.Cells["WInfoID"].Value = currentWInfoID;
 			int id = 0;
-			if (tableFareWipe_Payroll.Rows.Count >0)
+			if (tableFareWipe_Payroll.Rows.Count >0 && tableFareWipe_Payroll.Compute("Max(ID)",null) != DBNull.Value)
 				id = int.Parse(tableFareWipe_Payroll.Compute("Max(ID)",null).ToString());
 			e.Row.Cells["ID"].Value = id+1;
 			e.Row.Cells["OrderID"].Value = id+1;
@@ -252,20 +252,21 @@ namespace EnterpriseManageWELTERIX
 			else if (e.UltraGridAction == UltraGridAction.Paste)
 			{
 				DataView tempView = new DataView(tableFareWipe_Payroll,null,null,DataViewRowState.Added);
-				if (tempView.Count>0)
-					tableFareWipe_Payroll.RejectChanges();
+				while (tempView.Count>0)
+					tempView[0].Row.RejectChanges();
 				if (selFarePayrollIDS ==null || selFarePayrollIDS.GetLength(0) ==0)
 					return;
 				DataTable dtPayroll = myBuFareWipe.ListPayroll(selFarePayrollIDS[0,1]);
 				if (dtPayroll.Rows.Count ==0)
 					return;
 				int maxID = 0;
-				if (tableFareWipe_Payroll.Rows.Count >0)
+				if (tableFareWipe_Payroll.Rows.Count >0 && tableFareWipe_Payroll.Compute("Max(ID)",null) != DBNull.Value)
 					maxID = int.Parse(tableFareWipe_Payroll.Compute("Max(ID)",null).ToString());
 				for ( int i = 0; i < selFarePayrollIDS.GetLength(0); i++)
 				{
 					DataRow[] tempRow;
 					tempRow=dtPayroll.Select("ID=" + selFarePayrollIDS[i,0].ToString(),null,DataViewRowState.CurrentRows);
+					if (tempRow.Length ==0) continue;
 					DataRow dr= tableFareWipe_Payroll.NewRow();
 					for ( int j=0; j < dtPayroll.Columns.Count ;j++)
 					{
@@ -284,6 +285,7 @@ namespace EnterpriseManageWELTERIX
 
 		private void chkPrint_CheckedChanged(object sender, System.EventArgs e)
 		{
+			if (tableProjectInfo.Rows.Count == 0) return;
 			if (chkPrint.Checked) tableProjectInfo.Rows[0]["PayrollPrint_Fare"]=1;
 			else tableProjectInfo.Rows[0]["PayrollPrint_Fare"] =0;
 		}
@@ -363,6 +365,11 @@ namespace EnterpriseManageWELTERIX
 			#region 长途交通
 			{
 				DataView tempDataView;
+				tempDataView = new DataView(tableFareWipe_LongTraffic,null,null,DataViewRowState.Deleted);
+				foreach (DataRowView dataRowView in tempDataView)
+				{
+					myBuFareWipe.DataDelete_LongTraffic(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
+				}
 				tempDataView = new DataView(tableFareWipe_LongTraffic,null,null,DataViewRowState.Added);
 				foreach (DataRowView dataRowView in tempDataView)
 				{
@@ -373,11 +380,6 @@ namespace EnterpriseManageWELTERIX
 				{
 					myBuFareWipe.DataUpdate_LongTraffic(dataRowView.Row);
 				}
-				tempDataView = new DataView(tableFareWipe_LongTraffic,null,null,DataViewRowState.Deleted);
-				foreach (DataRowView dataRowView in tempDataView)
-				{
-					myBuFareWipe.DataDelete_LongTraffic(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
-				}
 				tableFareWipe_LongTraffic.AcceptChanges();
 			}
 		
@@ -386,6 +388,11 @@ namespace EnterpriseManageWELTERIX
 			#region 市内交通
 			{
 				DataView tempDataView;
+				tempDataView = new DataView(tableFareWipe_InCity,null,null,DataViewRowState.Deleted);
+				foreach (DataRowView dataRowView in tempDataView)
+				{
+					myBuFareWipe.DataDelete_InCity(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
+				}
 				tempDataView = new DataView(tableFareWipe_InCity,null,null,DataViewRowState.Added);
 				foreach (DataRowView dataRowView in tempDataView)
 				{
@@ -396,11 +403,6 @@ namespace EnterpriseManageWELTERIX
 				{
 					myBuFareWipe.DataUpdate_InCity(dataRowView.Row);
 				}
-				tempDataView = new DataView(tableFareWipe_InCity,null,null,DataViewRowState.Deleted);
-				foreach (DataRowView dataRowView in tempDataView)
-				{
-					myBuFareWipe.DataDelete_InCity(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
-				}
 				tableFareWipe_InCity.AcceptChanges();
 			}
 			#endregion
@@ -408,6 +410,11 @@ namespace EnterpriseManageWELTERIX
 			#region 其他费用
 			{
 				DataView tempDataView;
+				tempDataView = new DataView(tableFareWipe_Other,null,null,DataViewRowState.Deleted);
+				foreach (DataRowView dataRowView in tempDataView)
+				{
+					myBuFareWipe.DataDelete_Other(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
+				}
 				tempDataView = new DataView(tableFareWipe_Other,null,null,DataViewRowState.Added);
 				foreach (DataRowView dataRowView in tempDataView)
 				{
@@ -418,11 +425,6 @@ namespace EnterpriseManageWELTERIX
 				{
 					myBuFareWipe.DataUpdate_Other(dataRowView.Row);
 				}
-				tempDataView = new DataView(tableFareWipe_Other,null,null,DataViewRowState.Deleted);
-				foreach (DataRowView dataRowView in tempDataView)
-				{
-					myBuFareWipe.DataDelete_Other(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
-				}
 				tableFareWipe_Other.AcceptChanges();
 			}
 			#endregion
@@ -430,6 +432,11 @@ namespace EnterpriseManageWELTERIX
 			#region 经营费用
 			{
 				DataView tempDataView;
+				tempDataView = new DataView(tableFareWipe_Operation,null,null,DataViewRowState.Deleted);
+				foreach (DataRowView dataRowView in tempDataView)
+				{
+					myBuFareWipe.DataDelete_Operation(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
+				}
 				tempDataView = new DataView(tableFareWipe_Operation,null,null,DataViewRowState.Added);
 				foreach (DataRowView dataRowView in tempDataView)
 				{
@@ -440,11 +447,6 @@ namespace EnterpriseManageWELTERIX
 				{
 					myBuFareWipe.DataUpdate_Operation(dataRowView.Row);
 				}
-				tempDataView = new DataView(tableFareWipe_Operation,null,null,DataViewRowState.Deleted);
-				foreach (DataRowView dataRowView in tempDataView)
-				{
-					myBuFareWipe.DataDelete_Operation(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
-				}
 				tableFareWipe_Operation.AcceptChanges();
 			}
 			#endregion
@@ -452,6 +454,11 @@ namespace EnterpriseManageWELTERIX
 			#region 同行人员
 			{
 				DataView tempDataView;
+				tempDataView = new DataView(tableFareWipe_Payroll,null,null,DataViewRowState.Deleted);
+				foreach (DataRowView dataRowView in tempDataView)
+				{
+					myBuFareWipe.DataDelete_Payroll(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
+				}
 				tempDataView = new DataView(tableFareWipe_Payroll,null,null,DataViewRowState.Added);
 				foreach (DataRowView dataRowView in tempDataView)
 				{
@@ -461,11 +468,6 @@ namespace EnterpriseManageWELTERIX
 				foreach (DataRowView dataRowView in tempDataView)
 				{
 					myBuFareWipe.DataUpdate_Payroll(dataRowView.Row);
-				}
-				tempDataView = new DataView(tableFareWipe_Payroll,null,null,DataViewRowState.Deleted);
-				foreach (DataRowView dataRowView in tempDataView)
-				{
-					myBuFareWipe.DataDelete_Payroll(int.Parse(dataRowView["ID"].ToString()),int.Parse(dataRowView["WInfoID"].ToString()));
 				}
 				tableFareWipe_Payroll.AcceptChanges();
 			}

@@ -9,6 +9,7 @@ namespace EnterpriseManageWELTERIX
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
 
     public class FrmHeartEveryDay : frmBaseChild
@@ -60,7 +61,8 @@ namespace EnterpriseManageWELTERIX
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            foreach (UltraGridRow row in this.UG1.Selected.Rows)
+            // The selection is copied first, since each deletion takes its row out of it.
+            foreach (UltraGridRow row in this.UG1.Selected.Rows.Cast<UltraGridRow>().ToArray())
             {
                 if (!object.Equals(row.Cells["ID"].Value, null) && !Convert.IsDBNull(row.Cells["ID"].Value))
                 {

@@ -63,7 +63,7 @@ namespace EnterpriseManageWELTERIX
         #region Event Handler
         private void FrmLocalWipe_Load(object sender, EventArgs e)
         {
-            mySysAuthorization.AuthorizationControl("FrmOperationWipeMain", btnSave, btnExport);
+            mySysAuthorization.AuthorizationControl("FrmLocalWipeMain", btnSave, btnExport);
         }
         #endregion
 
@@ -278,7 +278,7 @@ namespace EnterpriseManageWELTERIX
             // the new row gets 6, and OrderID gets the same value, so new rows sort last. An empty
             // table starts at 1.
             int maxID = 0;
-            if (tableOperationWipe.Rows.Count > 0)
+            if (tableOperationWipe.Rows.Count > 0 && tableOperationWipe.Compute("Max(WOperateID)", null) != DBNull.Value)
                 maxID = int.Parse(tableOperationWipe.Compute("Max(WOperateID)", null).ToString());
             e.Row.Cells["WOperateID"].Value = maxID + 1;
 
@@ -330,7 +330,7 @@ namespace EnterpriseManageWELTERIX
 
             // Same numbering as the operating cost grid, but for WPayrollID.
             int maxID = 0;
-            if (tablePayrollWipe.Rows.Count > 0)
+            if (tablePayrollWipe.Rows.Count > 0 && tablePayrollWipe.Compute("Max(WPayrollID)", null) != DBNull.Value)
                 maxID = int.Parse(tablePayrollWipe.Compute("Max(WPayrollID)", null).ToString());
             e.Row.Cells["WPayrollID"].Value = maxID + 1;
 
@@ -433,6 +433,8 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         private void chkPrint_CheckedChanged(object sender, EventArgs e)
         {
+            // With no project loaded there is no row to mark.
+            if (tableProjectInfo.Rows.Count == 0) return;
             if (chkPrint.Checked)
                 tableProjectInfo.Rows[0]["PayrollPrint_Local"] = 1;
             else
@@ -440,7 +442,7 @@ namespace EnterpriseManageWELTERIX
         }
 
         /// <summary>
-        /// Save order is the project row, then operating cost inserts, updates and deletes, then
+        /// Save order is the project row, then operating cost deletes, inserts and updates, then
         /// the same for payroll. Next a stored procedure recomputes the project total, and finally
         /// everything is reloaded from the database.
         /// </summary>
@@ -471,9 +473,18 @@ namespace EnterpriseManageWELTERIX
             #endregion
 
             #region 运作费
+            // A DataView over Deleted rows returns the original values. That is how ProjectID and
+            // WOperateID can still be read from rows that are already deleted. Deletes go first,
+            // so a new row may reuse the ID of a deleted one.
+            DataView dataView = new DataView(tableOperationWipe, null, null, DataViewRowState.Deleted);
+            foreach (DataRowView drv in dataView)
+            {
+                DataDelete_Operation(int.Parse(drv["ProjectID"].ToString()), int.Parse(drv["WOperateID"].ToString()));
+            }
+
             // Rows are picked by row state, so only rows added since the last load or accept are
             // inserted.
-            DataView dataView = new DataView(tableOperationWipe, null, null, DataViewRowState.Added);
+            dataView = new DataView(tableOperationWipe, null, null, DataViewRowState.Added);
             foreach (DataRowView drv in dataView)
             {
                 DataRow dr = drv.Row;
@@ -487,17 +498,15 @@ namespace EnterpriseManageWELTERIX
                 DataUpdate_Operation(dr);
             }
 
-            // A DataView over Deleted rows returns the original values. That is how ProjectID and
-            // WOperateID can still be read from rows that are already deleted.
-            dataView = new DataView(tableOperationWipe, null, null, DataViewRowState.Deleted);
-            foreach (DataRowView drv in dataView)
-            {
-                DataDelete_Operation(int.Parse(drv["ProjectID"].ToString()), int.Parse(drv["WOperateID"].ToString()));
-            }
-
             #endregion
 
             #region 劳务费
+            dataView = new DataView(tablePayrollWipe, null, null, DataViewRowState.Deleted);
+            foreach (DataRowView drv in dataView)
+            {
+                DataDelete_Payroll(int.Parse(drv["ProjectID"].ToString()), int.Parse(drv["WPayrollID"].ToString()));
+            }
+
             dataView = new DataView(tablePayrollWipe, null, null, DataViewRowState.Added);
             foreach (DataRowView drv in dataView)
             {
@@ -512,11 +521,6 @@ namespace EnterpriseManageWELTERIX
                 DataUpdate_Payroll(dr);
             }
 
-            dataView = new DataView(tablePayrollWipe, null, null, DataViewRowState.Deleted);
-            foreach (DataRowView drv in dataView)
-            {
-                DataDelete_Payroll(int.Parse(drv["ProjectID"].ToString()), int.Parse(drv["WPayrollID"].ToString()));
-            }
             #endregion
 
             // The stored procedure runs after every row is written, so the total it produces
@@ -581,8 +585,11 @@ namespace EnterpriseManageWELTERIX
             //保存文件路径
             strFilePath = fileDialog.FileName;
 
-            // The Excel application object is created here.
-            Excel.Application xlApp = new Excel.ApplicationClass();
+            // The Excel application object is created here. Without Excel the constructor throws,
+            // and xlApp stays null for the message below.
+            Excel.Application xlApp = null;
+            try { xlApp = new Excel.ApplicationClass(); }
+            catch (System.Runtime.InteropServices.COMException) { }
             if (xlApp == null)
             {
                 MessageBox.Show("无法启动Excel，请确认您的电脑是否已安装Excel", "导出错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -669,6 +676,7 @@ namespace EnterpriseManageWELTERIX
                 }
                 catch (Exception e)
                 {
+                    xlApp.Quit();
                     MessageBox.Show("导出文件时出错,文件可能正被打开!\r\n" + e.Message,
                                     "导出错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -941,8 +949,8 @@ namespace EnterpriseManageWELTERIX
             else if ( e.UltraGridAction == UltraGridAction.Paste)   //自定义复制功能
             {
                 DataView dataView = new DataView(tablePayrollWipe, null, null, DataViewRowState.Added);
-                if (dataView.Count > 0)
-                    tablePayrollWipe.RejectChanges();
+                while (dataView.Count > 0)
+                    dataView[0].Row.RejectChanges();
                 if (selPayrollIDS == null || selPayrollIDS.GetLength(0) == 0)
                     return;
                 // The source rows are read from the project in the first entry only. Copy writes
@@ -951,11 +959,13 @@ namespace EnterpriseManageWELTERIX
                 if (tableTemp.Rows.Count == 0) return;
 
                 int maxID = 0;
-                if (tablePayrollWipe.Rows.Count > 0)
+                if (tablePayrollWipe.Rows.Count > 0 && tablePayrollWipe.Compute("Max(WPayrollID)", null) != DBNull.Value)
                     maxID = int.Parse(tablePayrollWipe.Compute("Max(WPayrollID)", null).ToString());
                 for (int i = 0; i < selPayrollIDS.GetLength(0); i++)
                 {
                     DataRow[] rows = tableTemp.Select("WPayrollID=" + selPayrollIDS[i, 0].ToString(), null, DataViewRowState.CurrentRows);
+                    // A row copied before it was saved is not in the database and is skipped.
+                    if (rows.Length == 0) continue;
                     DataRow newRow = tablePayrollWipe.NewRow();
                     // Columns are copied by index from tableTemp into tablePayrollWipe. This
                     // relies on both tables coming from ListByProjectID with the same column

@@ -32,7 +32,7 @@ namespace EnterpriseManageWELTERIX
             this.UGDataBind();
             this.ControlDataBind();
             //权限
-            this.mySysAuthorization.AuthorizationControl("FrmOperationWipeMain", this.btnAudit, this.btnReverseAudit);
+            this.mySysAuthorization.AuthorizationControl("FrmLocalWipeMain", this.btnAudit, this.btnReverseAudit);
         }
 
         #region 数据绑定
@@ -230,6 +230,8 @@ namespace EnterpriseManageWELTERIX
                 else
                     return;
             }
+            else
+                this.Close();
         }
 
 

@@ -136,8 +136,8 @@ namespace EnterpriseManageWELTERIX
             // The next number is one above the largest WOperateID in the loaded table, so an empty
             // table starts at 1; for example, rows 1, 2 and 5 give 6. Deleted rows are not counted
             // by Compute, so a number freed by a delete can be handed out again before the next
-            // save.
-            if (this.tableOperationWipe.Rows.Count > 0) iMaxID = int.Parse(this.tableOperationWipe.Compute("Max(WOperateID)", null).ToString());
+            // save, and with every row deleted there is no maximum and numbering starts at 1.
+            if (this.tableOperationWipe.Rows.Count > 0 && this.tableOperationWipe.Compute("Max(WOperateID)", null) != DBNull.Value) iMaxID = int.Parse(this.tableOperationWipe.Compute("Max(WOperateID)", null).ToString());
             e.Row.Cells["WOperateID"].Value = iMaxID + 1;
             // OrderID starts equal to the new WOperateID; WOperateID is the key used by update and
             // delete, while OrderID only sets the display and export order.
@@ -182,6 +182,15 @@ namespace EnterpriseManageWELTERIX
                 return;
             }
 
+            //删除
+            DataView dvDelete = new DataView(tableOperationWipe, null, null, DataViewRowState.Deleted);
+            foreach (DataRowView rowView in dvDelete)
+            {
+                // Deleted rows throw on their current values, so the key is read through the
+                // view's original-version row; the form's projectID is not used here. Deletes go
+                // first, so a new row may reuse the number of a deleted one.
+                DataDelete(int.Parse(rowView["ProjectID"].ToString()), int.Parse(rowView["WOperateID"].ToString()));
+            }
             //新增
             DataView dvAdd = new DataView(tableOperationWipe, null, null, DataViewRowState.Added);
             foreach (DataRowView rowView in dvAdd)
@@ -193,14 +202,6 @@ namespace EnterpriseManageWELTERIX
             foreach (DataRowView rowView in dvUpdate)
             {
                 DataUpdate(rowView.Row);
-            }
-            //删除
-            DataView dvDelete = new DataView(tableOperationWipe, null, null, DataViewRowState.Deleted);
-            foreach (DataRowView rowView in dvDelete)
-            {
-                // Deleted rows throw on their current values, so the key is read through the
-                // view's original-version row; the form's projectID is not used here.
-                DataDelete(int.Parse(rowView["ProjectID"].ToString()), int.Parse(rowView["WOperateID"].ToString()));
             }
 
             
@@ -258,7 +259,10 @@ namespace EnterpriseManageWELTERIX
             NFileName = myDialog.FileName;
 
             //创建Excel相关实例
-            Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.Application();
+            // Without Excel the constructor throws, and xlsApp stays null for the message below.
+            Microsoft.Office.Interop.Excel.Application xlsApp = null;
+            try { xlsApp = new Microsoft.Office.Interop.Excel.Application(); }
+            catch (System.Runtime.InteropServices.COMException) { }
             if (xlsApp == null)
             {
                 MessageBox.Show("无法启动Excel，请确认您的电脑是否已安装Excel", "导出错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -337,6 +341,7 @@ namespace EnterpriseManageWELTERIX
             }
             catch (Exception e)
             {
+                xlsApp.Quit();
                 MessageBox.Show("导出文件时出错,文件可能正被打开!\r\n" + e.Message, "导出错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // Forcing a collection helps release the COM references so the Excel process can end.

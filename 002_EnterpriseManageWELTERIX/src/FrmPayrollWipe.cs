@@ -149,7 +149,7 @@ namespace EnterpriseManageWELTERIX
                 e.Row.Cells["ProjectName"].Value = tableProjectInfo.Rows[0]["ProjectName"].ToString();
             }
             int maxID = 0;
-            if (tablePayrollWipe.Rows.Count > 0)
+            if (tablePayrollWipe.Rows.Count > 0 && tablePayrollWipe.Compute("Max(WPayrollID)", null) != DBNull.Value)
                 maxID = int.Parse((tablePayrollWipe.Compute("Max(WPayrollID)", null).ToString()));
             e.Row.Cells["WPayrollID"].Value = maxID + 1;
             e.Row.Cells["OrderID"].Value = maxID + 1;
@@ -278,7 +278,13 @@ namespace EnterpriseManageWELTERIX
                 return;
             }
 
-            // Changes are written in the order insert, update, then delete, one statement per row.
+            // Changes are written in the order delete, insert, then update, one statement per row,
+            // so a new row may reuse the key of a deleted one. Deleted rows only keep their
+            // original version, so the key values read here are the ones loaded from the database.
+            DataView deleteDV = new DataView(tablePayrollWipe, null, null, DataViewRowState.Deleted);
+            foreach (DataRowView rowView in deleteDV)
+                DataDelete(int.Parse(rowView["ProjectID"].ToString()), int.Parse(rowView["WPayrollID"].ToString()));
+
             // A row added and then edited is still in the Added state, so it is inserted once with
             // its current values.
             DataView addDV = new DataView(tablePayrollWipe, null, null, DataViewRowState.Added);
@@ -288,12 +294,6 @@ namespace EnterpriseManageWELTERIX
             DataView updateDV = new DataView(tablePayrollWipe, null, null, DataViewRowState.ModifiedCurrent);
             foreach (DataRowView rowView in updateDV)
                 DataUpdate(rowView.Row);
-
-            // Deleted rows only keep their original version, so the key values read here are the
-            // ones loaded from the database.
-            DataView deleteDV = new DataView(tablePayrollWipe, null, null, DataViewRowState.Deleted);
-            foreach (DataRowView rowView in deleteDV)
-                DataDelete(int.Parse(rowView["ProjectID"].ToString()), int.Parse(rowView["WPayrollID"].ToString()));
 
             // The stored procedure runs after all row changes. Reloading afterwards replaces the
             // table, so saved rows lose their pending state and are not sent again.
@@ -353,7 +353,10 @@ namespace EnterpriseManageWELTERIX
             if (sfDialog.ShowDialog() != DialogResult.OK) return;
             targetPath = sfDialog.FileName;
 
-            Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.Application();
+            // Without Excel the constructor throws, and xlsApp stays null for the message below.
+            Microsoft.Office.Interop.Excel.Application xlsApp = null;
+            try { xlsApp = new Microsoft.Office.Interop.Excel.Application(); }
+            catch (System.Runtime.InteropServices.COMException) { }
             // The message covers the case where no Excel application could be created.
             if (xlsApp == null)
             {
@@ -414,6 +417,7 @@ namespace EnterpriseManageWELTERIX
             }
             catch (Exception ex)
             {
+                xlsApp.Quit();
                 MessageBox.Show("导出文件时出错,文件可能正被打开!\r\n" + ex.Message, "导出错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // Forces a collection so the released Excel references are freed after export.

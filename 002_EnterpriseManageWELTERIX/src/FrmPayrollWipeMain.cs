@@ -889,7 +889,7 @@ namespace EnterpriseManageWELTERIX
         /// <param name="e"></param>
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
-            // With no pending changes this handler does nothing, and the form stays open.
+            // With no pending changes the form closes without asking.
             if (this.dtProjectInfo.GetChanges() != null)
             {
                 if (MessageBox.Show("数据已经被修改，请问是否真的取消？", "提示", 
@@ -905,6 +905,10 @@ namespace EnterpriseManageWELTERIX
                     return;
                 }
             } 
+            else
+            {
+                this.Close();
+            }
         }
         #endregion
 

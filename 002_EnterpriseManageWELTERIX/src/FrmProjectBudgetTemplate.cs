@@ -41,7 +41,7 @@ namespace EnterpriseManageWELTERIX
         {
             // The new line gets the highest ID plus one, which is also its order.
             int maxID = 0;
-            if (this.tableTemplate.Rows.Count > 0)
+            if (this.tableTemplate.Rows.Count > 0 && this.tableTemplate.Compute("Max(ID)", null) != DBNull.Value)
                 maxID = int.Parse(this.tableTemplate.Compute("Max(ID)", null).ToString());
             DataRow row = this.tableTemplate.NewRow();
             row["ID"] = maxID + 1;

@@ -133,6 +133,7 @@ namespace EnterpriseManageWELTERIX
             FrmPasswordModify frm = new FrmPasswordModify();
             frm.StartPosition = FormStartPosition.CenterParent;
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
 
@@ -190,6 +191,7 @@ namespace EnterpriseManageWELTERIX
                 FrmProjectType frm = new FrmProjectType();
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
@@ -205,6 +207,7 @@ namespace EnterpriseManageWELTERIX
                 FrmCity frm = new FrmCity();
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
@@ -225,6 +228,7 @@ namespace EnterpriseManageWELTERIX
                 FrmNoticePublish frm = new FrmNoticePublish();
                 frm.StartPosition = FormStartPosition.CenterParent;
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
@@ -238,6 +242,7 @@ namespace EnterpriseManageWELTERIX
             FrmAboutUs frm = new FrmAboutUs();
             frm.StartPosition = FormStartPosition.CenterParent;
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         private void tbtnHomepage_Click(object sender, EventArgs e)

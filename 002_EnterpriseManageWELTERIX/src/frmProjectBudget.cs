@@ -74,7 +74,7 @@ namespace EnterpriseManageWELTERIX
         {
             // The new line gets the highest ID plus one, which is also its order.
             int maxID = 0;
-            if (this.tableBudget.Rows.Count > 0)
+            if (this.tableBudget.Rows.Count > 0 && this.tableBudget.Compute("Max(ID)", null) != DBNull.Value)
                 maxID = int.Parse(this.tableBudget.Compute("Max(ID)", null).ToString());
             DataRow row = this.tableBudget.NewRow();
             row["ProjectID"] = ProjectID;

@@ -39,6 +39,7 @@ INSERT INTO S_ModuleOperation (ModuleCode, OperationCode, Name, Orders) VALUES
 ('0301', 'Save', '保存', 2), ('0301', 'Delete', '删除', 3), ('0301', 'Export', '导出', 4),
 ('0301', 'Audit', '审核', 5), ('0301', 'ReverseAudit', '反审核', 6),
 ('0302', 'Save', '保存', 2), ('0302', 'Export', '导出', 3),
+('0302', 'Audit', '审核', 4), ('0302', 'ReverseAudit', '反审核', 5),
 ('0303', 'Save', '保存', 2), ('0303', 'Export', '导出', 3),
 ('0303', 'Audit', '审核', 4), ('0303', 'ReverseAudit', '反审核', 5),
 ('0304', 'Save', '保存', 2), ('0304', 'Export', '导出', 3),
