@@ -143,6 +143,11 @@ namespace Tests
             Assert.Equal(new[] { "访问员1", "访问员2" }, new[] { sheet.GetRow(2).GetCell(1).ToString(), sheet.GetRow(3).GetCell(1).ToString() }.OrderBy(n => n));
             Assert.Equal("140.00", sheet.GetRow(4).GetCell(10).ToString());
 
+            // 保存, behind the trial restriction, stores an edited row.
+            grid.Rows[0].Cells["ConfirePay"].Value = 90m;
+            Assert.Equal("保存成功！", Click(report, "btnSave", true));
+            Assert.Equal(90m, Query("SELECT ConfirePay FROM Ust_Month_Payroll WHERE ID=@ID", new SqlParameter("@ID", grid.Rows[0].Cells["ID"].Value)).Rows[0][0]);
+
             // 查询 by a name alone: the dates left as they are don't narrow the rows; another report's rows stay out.
             Execute("INSERT INTO Ust_Month_Payroll (ID, MonthRepID, Name) VALUES (newid(), newid(), '访问员1')", 0);
             Field<TextBox>(report, "txtSupervise").Text = "访问员1";
@@ -150,11 +155,6 @@ namespace Tests
             var names = new List<string>();
             foreach (UltraGridRow row in grid.Rows) names.Add(Convert.ToString(row.Cells["Name"].Value));
             Assert.Equal(new[] { "访问员1" }, names);
-
-            // 保存, behind the trial restriction, stores an edit made to the query's rows.
-            grid.Rows[0].Cells["ConfirePay"].Value = 90m;
-            Assert.Equal("保存成功！", Click(report, "btnSave", true));
-            Assert.Equal(90m, Query("SELECT ConfirePay FROM Ust_Month_Payroll WHERE ID=@ID", new SqlParameter("@ID", grid.Rows[0].Cells["ID"].Value)).Rows[0][0]);
 
             Click(report, "btnBack");
             Assert.IsType<FrmMonthPayrollMain>(mdi.ActiveMdiChild);
