@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EnterpriseManageWELTERIX;
@@ -185,11 +184,10 @@ namespace Tests
 
             // The saved line deleted and a new one typed before saving: the new line takes its place.
             UltraGrid longTraffic = Field<UltraGrid>(claim, "UG1LongTraffic");
-            longTraffic.Rows[0].Selected = true;
-            Dialogs.Answer(() => longTraffic.DeleteSelectedRows(), DialogResult.Yes);
+            DeleteAll(longTraffic);
             TypeNewRow(longTraffic, "StartPlace", "广州");
             Assert.Contains("保存成功！", Click(claim, "btnSave"));
-            Assert.Equal("广州", Assert.Single(Query("SELECT StartPlace FROM Ust_FareWipe_LongTraffic WHERE WInfoID=@ID", w).Rows.Cast<DataRow>())[0]);
+            Assert.Equal(new object[] { "广州" }, Column("SELECT StartPlace FROM Ust_FareWipe_LongTraffic WHERE WInfoID=@ID", w));
 
             Click(claim, "btnBack");
             Assert.IsType<FrmFareWipeMain>(mdi.ActiveMdiChild);
@@ -217,7 +215,7 @@ namespace Tests
             payroll.PerformAction(UltraGridAction.Paste);
             payroll.PerformAction(UltraGridAction.Paste);
             Assert.Contains("保存成功！", Click(claim, "btnSave"));
-            Assert.Equal(new object[] { 120m, 100m }, Query("SELECT ConfirePay FROM Ust_FareWipe_Payroll WHERE WInfoID=@ID ORDER BY ID", w).Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(new object[] { 120m, 100m }, Column("SELECT ConfirePay FROM Ust_FareWipe_Payroll WHERE WInfoID=@ID ORDER BY ID", w));
         }
 
         [Fact]

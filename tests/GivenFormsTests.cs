@@ -50,20 +50,6 @@ namespace Tests
             }
         }
 
-        /// <summary>Selects every row of the grid and deletes them, answering the prompt with Yes.</summary>
-        static void DeleteAll(UltraGrid grid)
-        {
-            foreach (UltraGridRow row in grid.Rows) row.Selected = true;
-            Dialogs.Answer(() => grid.DeleteSelectedRows(), DialogResult.Yes);
-        }
-
-        static List<object> Column(string sql, int id)
-        {
-            var values = new List<object>();
-            foreach (DataRow row in Query(sql, id).Rows) values.Add(row[0]);
-            return values;
-        }
-
         static UltraGridRow RowOf(UltraGrid grid, int projectID)
         {
             return RowOf(grid, "ProjectID", projectID);

@@ -85,6 +85,21 @@ namespace Tests
             SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, new SqlParameter("@ID", id));
         }
 
+        /// <summary>The first column of every row the query returns.</summary>
+        protected static List<object> Column(string sql, int id)
+        {
+            var values = new List<object>();
+            foreach (DataRow row in Query(sql, id).Rows) values.Add(row[0]);
+            return values;
+        }
+
+        /// <summary>Selects every row of the grid and deletes them, answering the prompt with Yes.</summary>
+        protected static void DeleteAll(UltraGrid grid)
+        {
+            foreach (UltraGridRow row in grid.Rows) row.Selected = true;
+            Dialogs.Answer(() => grid.DeleteSelectedRows(), DialogResult.Yes);
+        }
+
         protected static UltraGridRow RowOf(UltraGrid grid, string key, object value)
         {
             foreach (UltraGridRow row in grid.Rows)
