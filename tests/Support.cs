@@ -20,9 +20,9 @@ namespace Tests
         public DatabaseFixture()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "005_DataAccess", "sql", "setup.sh")))
+            while (!File.Exists(Path.Combine(dir, "DataAccess", "sql", "setup.sh")))
                 dir = Path.GetDirectoryName(dir);
-            var start = new ProcessStartInfo("bash", "005_DataAccess/sql/setup.sh --reset")
+            var start = new ProcessStartInfo("bash", "DataAccess/sql/setup.sh --reset")
             {
                 WorkingDirectory = dir,
                 UseShellExecute = false
