@@ -41,7 +41,7 @@ namespace BusinessRules
         }
 
         /// <summary>
-        /// 穿戴查询
+        /// 寄语查询
         /// </summary>
         /// <returns></returns>
         public DataTable ListHeart()
@@ -49,7 +49,7 @@ namespace BusinessRules
             return dalSHeartEveryDay.List();
         }
         /// <summary>
-        /// 读取穿戴
+        /// 读取寄语
         /// </summary>
         /// <param name="strHeartDay"></param>
         /// <returns></returns>
@@ -60,7 +60,7 @@ namespace BusinessRules
             return dalSHeartEveryDay.GetHeartContent(strHeartDay);
         }
         /// <summary>
-        /// 保存穿戴
+        /// 保存寄语
         /// </summary>
         /// <param name="table"></param>
         public void SaveHeart(DataTable table)
