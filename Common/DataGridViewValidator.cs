@@ -53,7 +53,7 @@ namespace Common
                         ICheckFunction checkfun = checkfuns[m];
                         // FormattedValue is the text being typed, checked before it is committed
                         // to the cell.
-                        checkfun.CheckFunction((e.FormattedValue.ToString()), out errtemp);
+                        checkfun.CheckFunction(e.FormattedValue.ToString(), out errtemp);
 
                         if (errtemp != "")
                         {
@@ -85,7 +85,7 @@ namespace Common
 
             if (e.Exception is System.FormatException)  //是类型错误
             {
-                _gridview.Rows[e.RowIndex].ErrorText = Convert.ToString(_gridview.Columns[e.ColumnIndex].Name) + "列 " + errmsg;
+                _gridview.Rows[e.RowIndex].ErrorText = _gridview.Columns[e.ColumnIndex].Name + "列 " + errmsg;
             }
             else if (e.Exception is System.Data.NoNullAllowedException)  //不能为空时出的错误
             {

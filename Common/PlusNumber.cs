@@ -21,8 +21,8 @@ namespace Common
             // Empty input passes; pair with IsNullOrEmptyCheck to make the field required.
             if (string.IsNullOrEmpty(inputValue)) return;
 
-            Regex pattern2 = new Regex(@"^\d+$");
-            if (pattern2.IsMatch(inputValue))
+            Regex pattern = new Regex(@"^\d+$");
+            if (pattern.IsMatch(inputValue))
             {
                 long value;
                 // Digit strings above int.MaxValue fail, e.g. 2147483648, as do overlong ones that

@@ -57,7 +57,7 @@ namespace Common
             //生成视图
             DataView dvPermission = dtPermission.DefaultView;
             //添加过滤条件
-            dvPermission.RowFilter = "OperationCode='" + "Browse'";
+            dvPermission.RowFilter = "OperationCode='Browse'";
             //判断是否有浏览权限
             if (dvPermission.Count > 0)
                 return true;

@@ -5,10 +5,10 @@ namespace Common
     /// <summary>
     /// 文本框验证
     /// </summary>
-    /// <param name="provider1">系统的全局出错设置控件</param>
-    /// <param name="textbox1">文本框</param>
+    /// <param name="provider">系统的全局出错设置控件</param>
+    /// <param name="textbox">文本框</param>
     /// <param name="checkFuns">文本框的验证方法</param>
-    /// <param name="iconAlignment1">图片现实的位置</param>
+    /// <param name="iconAlignment">图片现实的位置</param>
     public class TextboxValidator
     {
         /// <summary>
@@ -19,10 +19,10 @@ namespace Common
         private TextBox _textbox;
         private ICheckFunction[] _checkfuns;
         private ErrorIconAlignment iconAlignment;
-        public TextboxValidator(ErrorProvider provider1, TextBox textbox1, ICheckFunction[] checkFuns)
+        public TextboxValidator(ErrorProvider provider, TextBox textbox, ICheckFunction[] checkFuns)
         {
-            _provider = provider1;
-            _textbox = textbox1;
+            _provider = provider;
+            _textbox = textbox;
             _checkfuns = checkFuns;
             iconAlignment = ErrorIconAlignment.MiddleLeft;
             // Checks run whenever the text box loses focus.
@@ -32,12 +32,12 @@ namespace Common
         /// <summary>
         /// Same as the first constructor, but with a chosen icon position instead of MiddleLeft.
         /// </summary>
-        public TextboxValidator(ErrorProvider provider1, TextBox textbox1, ICheckFunction[] checkFuns, ErrorIconAlignment iconAlignment1)
+        public TextboxValidator(ErrorProvider provider, TextBox textbox, ICheckFunction[] checkFuns, ErrorIconAlignment iconAlignment)
         {
-            _provider = provider1;
-            _textbox = textbox1;
+            _provider = provider;
+            _textbox = textbox;
             _checkfuns = checkFuns;
-            iconAlignment = iconAlignment1;
+            this.iconAlignment = iconAlignment;
             _textbox.Validating += new System.ComponentModel.CancelEventHandler(FunctionValidator);
         }
 
@@ -55,7 +55,7 @@ namespace Common
             for (int i = 0; i < _checkfuns.Length; i++)
             {
                 errtemp = "";
-                _checkfuns[i].CheckFunction((_textbox.Text.ToString()), out errtemp);
+                _checkfuns[i].CheckFunction(_textbox.Text, out errtemp);
                 if (errtemp != "")
                 {
                     if (ErrorMessage != "")
