@@ -442,7 +442,6 @@ namespace EnterpriseManageWELTERIX
         {
             string sql = "INSERT INTO Ust_OperationWipe(WOperateID, ProjectID, ProjectNumber, ProjectName, OrderID, Subject, UnitPrice, Number, PayMoney, Note)"
                 + " VALUES(@WOperateID, @ProjectID, @ProjectNumber, @ProjectName, @OrderID, @Subject, @UnitPrice, @Number, @PayMoney, @Note)";
-            SqlParameter[] parms;
             // Every column of the row is sent as is; a DBNull cell becomes a SQL NULL, and
             // WOperateID and OrderID come from the values set in UGOperation_AfterRowInsert.
             SqlParameter[] arrPara = {
@@ -457,8 +456,7 @@ namespace EnterpriseManageWELTERIX
 						   new SqlParameter("@PayMoney", row["PayMoney"]),
 						   new SqlParameter("@Note", row["Note"])
 					   };
-            parms = arrPara;
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, parms);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, arrPara);
         }
 
         /// <summary>
@@ -471,7 +469,6 @@ namespace EnterpriseManageWELTERIX
             // pick out the row and are not changed.
             string sql = "UPDATE dbo.Ust_OperationWipe SET OrderID=@OrderID, Subject=@Subject, UnitPrice=@UnitPrice,"
                 + " Number=@Number, PayMoney=@PayMoney, Note=@Note WHERE ProjectID=@ProjectID AND WOperateID=@WOperateID";
-            SqlParameter[] parms;
             SqlParameter[] arrPara = {
 						   new SqlParameter("@WOperateID", row["WOperateID"]),
 						   new SqlParameter("@ProjectID", row["ProjectID"]),
@@ -482,8 +479,7 @@ namespace EnterpriseManageWELTERIX
 						   new SqlParameter("@PayMoney", row["PayMoney"]),
 						   new SqlParameter("@Note", row["Note"]),
 					   };
-            parms = arrPara;
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, parms);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, arrPara);
         }
 
         /// <summary>
@@ -494,13 +490,11 @@ namespace EnterpriseManageWELTERIX
         private void DataDelete(int projectID, int woperateID)
         {
             string sql = "DELETE FROM Ust_OperationWipe WHERE ProjectID=@ProjectID AND WOperateID=@WOperateID";
-            SqlParameter[] parms;
             SqlParameter[] arrPara = {
                                         new SqlParameter("@ProjectID", projectID),
 					                    new SqlParameter("@WOperateID", woperateID)			            
 					                 };
-            parms = arrPara;
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, parms);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, CommandType.Text, sql, arrPara);
         }
 
         /// <summary>

@@ -627,7 +627,7 @@ namespace EnterpriseManageWELTERIX
                 DataSet myDataSet = new DataSet();
                 SqlParameter myParame = new SqlParameter("@UserCode", Common.SystemDataCache.UserCode);
                 SQLHelper.FillDataset(DataBaseConnection.ConnectionString, "p_ListProjectInfoForBudget",
-                                      myDataSet, (string[])null, myParame);
+                                      myDataSet, null, myParame);
                 this.dtProjectHasBudget = myDataSet.Tables[0].Copy();
             }
 

@@ -20,7 +20,7 @@ namespace EnterpriseManageWELTERIX
         {
             // Permission is keyed on the short class name, so two form classes with the same name
             // in different namespaces share one permission.
-            if (!mySysAuthorization.HasBrowsePermission(formType.Name.ToString()))
+            if (!mySysAuthorization.HasBrowsePermission(formType.Name))
             {
 
                 MessageBox.Show("对不起，您不具有该页面的浏览权限，请与管理员联系！", "访问限制", MessageBoxButtons.OK, MessageBoxIcon.Error);
