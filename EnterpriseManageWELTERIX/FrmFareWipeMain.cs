@@ -114,8 +114,8 @@ namespace EnterpriseManageWELTERIX
                 return;
             }
 
-            bool isauthorityly = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmFareWipe), true, "FrmFareWipeMain");
-            if (!isauthorityly)
+            bool isAuthorized = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmFareWipe), true, "FrmFareWipeMain");
+            if (!isAuthorized)
                 return;
             FrmFareWipe frmfarewipe = (FrmFareWipe)this.MdiParent.ActiveMdiChild;
             frmfarewipe.ProjectID = int.Parse(e.Row.Cells["ProjectID"].Value.ToString());

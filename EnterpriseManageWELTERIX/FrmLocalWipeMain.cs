@@ -251,8 +251,8 @@ namespace EnterpriseManageWELTERIX
             }
 
 
-            bool isauthorityly=MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmLocalWipe), true, "FrmLocalWipeMain");
-            if (!isauthorityly)
+            bool isAuthorized=MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmLocalWipe), true, "FrmLocalWipeMain");
+            if (!isAuthorized)
                 return;
             FrmLocalWipe frmlocalwipe = (FrmLocalWipe)this.MdiParent.ActiveMdiChild;
             frmlocalwipe.ProjectID = int.Parse(e.Row.Cells["ProjectID"].Value.ToString());

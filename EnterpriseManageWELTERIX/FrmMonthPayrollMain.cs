@@ -17,8 +17,8 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         protected override bool OpenReport(Infragistics.Win.UltraWinGrid.UltraGridRow row)
         {
-            bool isauthorityly = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(PayrollMothlyReport), true, "FrmMonthPayrollMain");
-            if (!isauthorityly)
+            bool isAuthorized = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(PayrollMothlyReport), true, "FrmMonthPayrollMain");
+            if (!isAuthorized)
                 return false;
             PayrollMothlyReport frmReport = (PayrollMothlyReport)this.MdiParent.ActiveMdiChild;
             frmReport.MonthRepID = new Guid(row.Cells["MonthRepID"].Value.ToString());

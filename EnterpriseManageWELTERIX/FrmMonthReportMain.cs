@@ -93,8 +93,8 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         protected virtual bool OpenReport(Infragistics.Win.UltraWinGrid.UltraGridRow row)
         {
-            bool isauthorityly = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(LaborMothlyReport), true, "FrmMonthReportMain");
-            if (!isauthorityly)
+            bool isAuthorized = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(LaborMothlyReport), true, "FrmMonthReportMain");
+            if (!isAuthorized)
                 return false;
             LaborMothlyReport frmReport = (LaborMothlyReport)this.MdiParent.ActiveMdiChild;
             frmReport.MonthRepID = new Guid(row.Cells["MonthRepID"].Value.ToString());

@@ -77,8 +77,8 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         private void UG1_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
         {
-            bool isauthorityly = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmYearReport), true, "FrmYearReportMain");
-            if (!isauthorityly)
+            bool isAuthorized = MdiFunction.OpenChildForm((frmMDI)this.MdiParent, typeof(FrmYearReport), true, "FrmYearReportMain");
+            if (!isAuthorized)
                 return;
             FrmYearReport frmReport = (FrmYearReport)this.MdiParent.ActiveMdiChild;
             frmReport.YearRepID = new Guid(e.Row.Cells["YearRepID"].Value.ToString());
