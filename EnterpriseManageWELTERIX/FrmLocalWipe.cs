@@ -297,9 +297,9 @@ namespace EnterpriseManageWELTERIX
             if (!string.IsNullOrEmpty(e.Cell.Row.Cells["UnitPrice"].Value.ToString())
                 && !string.IsNullOrEmpty(e.Cell.Row.Cells["Number"].Value.ToString()))
             {
-                decimal unitPricc = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+                decimal unitPrice = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
                 decimal number = Convert.ToDecimal(e.Cell.Row.Cells["Number"].Value.ToString());
-                e.Cell.Row.Cells["PayMoney"].Value = unitPricc * number;
+                e.Cell.Row.Cells["PayMoney"].Value = unitPrice * number;
             }
         }
         #endregion
@@ -354,7 +354,7 @@ namespace EnterpriseManageWELTERIX
                     if (string.IsNullOrEmpty(e.Cell.Row.Cells["SampleNumber"].Value.ToString()))
                         return;
 
-                    #region 1
+                    #region 合格样本数量和应发
                     int sampleNumber = Convert.ToInt32(e.Cell.Row.Cells["SampleNumber"].Value.ToString());
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString()))
                         e.Cell.Row.Cells["RegularNumber"].Value = sampleNumber - Convert.ToUInt32(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString());
@@ -371,7 +371,7 @@ namespace EnterpriseManageWELTERIX
                     if (string.IsNullOrEmpty(e.Cell.Row.Cells["UnitPrice"].Value.ToString()))
                         return;
 
-                    #region 2
+                    #region 应发
                     decimal unitPrice = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["RegularNumber"].Value.ToString()))
                         e.Cell.Row.Cells["ShouldPay"].Value = unitPrice * Convert.ToUInt32(e.Cell.Row.Cells["RegularNumber"].Value.ToString());
@@ -382,7 +382,7 @@ namespace EnterpriseManageWELTERIX
                 // An empty BlankOutNumber or SampleNumber counts as 0 here. Clearing
                 // BlankOutNumber therefore sets RegularNumber back to SampleNumber.
                 case "BlankOutNumber":
-                    #region 3
+                    #region 合格样本数量和应发
                     int blankOutNumber = 0, sampleNum = 0;
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString()))
                         blankOutNumber = Convert.ToInt32(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString());
@@ -400,11 +400,11 @@ namespace EnterpriseManageWELTERIX
                 case "DetractTax":
                 case "DetractOtherMoney":
                 case "EncourageMoney":
-                    #region 4
+                    #region 实发
                     decimal shouldPay = new decimal(0);
                     decimal detractTax = new decimal(0);
                     decimal detractOtherMoney = new decimal(0);
-                    decimal encourgeMoney = new decimal(0);
+                    decimal encourageMoney = new decimal(0);
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["ShouldPay"].Value.ToString()))
                         shouldPay = Convert.ToDecimal(e.Cell.Row.Cells["ShouldPay"].Value.ToString());
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["DetractTax"].Value.ToString()))
@@ -412,9 +412,9 @@ namespace EnterpriseManageWELTERIX
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["DetractOtherMoney"].Value.ToString()))
                         detractOtherMoney = Convert.ToDecimal(e.Cell.Row.Cells["DetractOtherMoney"].Value.ToString());
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["EncourageMoney"].Value.ToString()))
-                        encourgeMoney = Convert.ToDecimal(e.Cell.Row.Cells["EncourageMoney"].Value.ToString());
+                        encourageMoney = Convert.ToDecimal(e.Cell.Row.Cells["EncourageMoney"].Value.ToString());
                     
-                    e.Cell.Row.Cells["ConfirePay"].Value = shouldPay - detractTax - detractOtherMoney + encourgeMoney;
+                    e.Cell.Row.Cells["ConfirePay"].Value = shouldPay - detractTax - detractOtherMoney + encourageMoney;
                     #endregion
                     break;
                 // Edits to other columns (Name, SignAccept, Note and so on) change no derived
@@ -643,7 +643,7 @@ namespace EnterpriseManageWELTERIX
                 // These keys fix both the column order and the count (6) of the export. The title,
                 // the total and the column widths are laid out from this count.
                 string[] arrayColumnkeys;
-                arrayColumnkeys = arrayColumnkeys = new string[] { 
+                arrayColumnkeys = new string[] { 
                     "OrderID", "Subject", "UnitPrice", "Number", "PayMoney", "Note"};
 
                 #region 运作费

@@ -193,9 +193,9 @@ namespace EnterpriseManageWELTERIX
                         return;
 
                     #region 应发
-                    decimal dTem = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+                    decimal unitPrice = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
                     if (!string.IsNullOrEmpty(e.Cell.Row.Cells["RegularNumber"].Value.ToString()))
-                        e.Cell.Row.Cells["ShouldPay"].Value = dTem * Convert.ToUInt32(e.Cell.Row.Cells["RegularNumber"].Value.ToString());                    
+                        e.Cell.Row.Cells["ShouldPay"].Value = unitPrice * Convert.ToUInt32(e.Cell.Row.Cells["RegularNumber"].Value.ToString());                    
                     else
                         e.Cell.Row.Cells["ShouldPay"].Value = 0;
                     #endregion
@@ -463,12 +463,12 @@ namespace EnterpriseManageWELTERIX
             int rowNumber = ugGrid.Rows.Count;
             // Row 0 holds the column captions and rows 1..n hold the grid rows. The whole block is
             // written to Excel in one assignment.
-            object[,] ugHeaderObject = new object[rowNumber + 1, colNumber];
+            object[,] arrayColumnText = new object[rowNumber + 1, colNumber];
 
             for (iCol = 0; iCol < colNumber; iCol++)
             {
                 currentKey = columnKeys[iCol];
-                ugHeaderObject[iRow, iCol] = ugGrid.DisplayLayout.Bands[0].Columns[currentKey].Header.Caption;
+                arrayColumnText[iRow, iCol] = ugGrid.DisplayLayout.Bands[0].Columns[currentKey].Header.Caption;
             }
             // 填写列值
             for (iRow = 0; iRow < rowNumber; iRow++)
@@ -479,14 +479,14 @@ namespace EnterpriseManageWELTERIX
                     // Date columns are written as year-month-day text; all other cells are written
                     // as their string value.
                     if (ugGrid.DisplayLayout.Bands[0].Columns[currentKey].DataType == typeof(System.DateTime))
-                        ugHeaderObject[iRow + 1, iCol] = Convert.ToDateTime(ugGrid.Rows[iRow].Cells[currentKey].Value).ToString("yyyy-MM-dd");
+                        arrayColumnText[iRow + 1, iCol] = Convert.ToDateTime(ugGrid.Rows[iRow].Cells[currentKey].Value).ToString("yyyy-MM-dd");
                     else
-                        ugHeaderObject[iRow + 1, iCol] = ugGrid.Rows[iRow].Cells[currentKey].Value.ToString();
+                        arrayColumnText[iRow + 1, iCol] = ugGrid.Rows[iRow].Cells[currentKey].Value.ToString();
                 }
             }
             // 填写Grid数据
             range = worksheet.get_Range(xlsApp.Cells[iStartRowID + 1, 1], xlsApp.Cells[iStartRowID + rowNumber + 1, colNumber]);
-            range.Value2 = ugHeaderObject;
+            range.Value2 = arrayColumnText;
             // Lets the window repaint while Excel works on the large range.
             System.Windows.Forms.Application.DoEvents();
             range.Font.Name = "宋体";
@@ -503,13 +503,13 @@ namespace EnterpriseManageWELTERIX
             // 统计数据行的填写
             Microsoft.Office.Interop.Excel.Range rangeSummary;
             object[,] ugSummaryObject = new object[1, colNumber];
-            foreach (Infragistics.Win.UltraWinGrid.SummaryValue parameter in this.UG1.Rows.SummaryValues)
+            foreach (Infragistics.Win.UltraWinGrid.SummaryValue summaryValue in this.UG1.Rows.SummaryValues)
             {
-                currentKey = parameter.SummarySettings.SourceColumn.Key;
+                currentKey = summaryValue.SummarySettings.SourceColumn.Key;
                 // Every summary column set on the grid is in the exported key list, so the index
                 // is never -1 for them. Column 0 is then overwritten with the footer caption.
                 int index = System.Array.IndexOf(columnKeys, currentKey);
-                ugSummaryObject[0, index] = parameter.Value.ToString();
+                ugSummaryObject[0, index] = summaryValue.Value.ToString();
             }
 
             ugSummaryObject[0, 0] = UG1.Rows.SummaryValues.SummaryFooterCaptionResolved;
@@ -601,10 +601,10 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         private void DataStat_PayrollWipeSumPay(int projectID)
         {
-            SqlParameter paramArray = new SqlParameter("@ProjectID", projectID);            
+            SqlParameter param = new SqlParameter("@ProjectID", projectID);            
             // The project's pay totals are recalculated by the stored procedure from the saved
             // rows.
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, "p_StaPayrollWipeSumPay", paramArray);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, "p_StaPayrollWipeSumPay", param);
         }
         #endregion        
     }
