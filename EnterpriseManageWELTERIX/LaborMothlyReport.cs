@@ -190,8 +190,8 @@ namespace EnterpriseManageWELTERIX
 
         private void DataStat()
         {
-            SqlParameter paraStart = new SqlParameter("@MonthRepID", monthRepID);
-            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, "p_StaMonthReport", paraStart);
+            SqlParameter paraMonthRepID = new SqlParameter("@MonthRepID", monthRepID);
+            SQLHelper.ExecuteNonQuery(DataBaseConnection.ConnectionString, "p_StaMonthReport", paraMonthRepID);
         }
     }
 }

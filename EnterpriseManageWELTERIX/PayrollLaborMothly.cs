@@ -86,8 +86,6 @@ namespace EnterpriseManageWELTERIX
 
             tableMonthReportTable = myBuMonthReport.QueryMonthPayroll(startDate, endDate);
 
-            DataView dv = new DataView(tableMonthReportTable, null, "RowID asc", DataViewRowState.CurrentRows);
-
             UG1.DataSource = tableMonthReportTable;
             UG1.DataBind();
 
@@ -150,7 +148,7 @@ namespace EnterpriseManageWELTERIX
         private void btnExport_Click(object sender, EventArgs e)
         {
 
-            ExcelExport ex = new ExcelExport(this.UG1,
+            ExcelExport excelExport = new ExcelExport(this.UG1,
                 this.repTitle, new string[] { "RowID",
                                           "ProjectNumber",
                                           "ProjectName",
@@ -165,7 +163,7 @@ namespace EnterpriseManageWELTERIX
                                           "EncourageMoney",
                                           "ConfirePay",
                                           "SignAccept"});
-            ex.ExportMethod();
+            excelExport.ExportMethod();
         }
 
         #endregion

@@ -15,7 +15,7 @@ namespace EnterpriseManageWELTERIX
         /// </summary>
         private Guid monthRepID = Guid.Empty;
         private string repTitle;
-        private string starDate;
+        private string startDate;
         private string endDate;
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace EnterpriseManageWELTERIX
         }
         public string StartDate
         {
-            get { return starDate; }
-            set { starDate = value; }
+            get { return startDate; }
+            set { startDate = value; }
         }
         public string EndDate
         {
@@ -75,7 +75,7 @@ namespace EnterpriseManageWELTERIX
             // StartDate and EndDate must contain a space, with the date part before it. If there
             // is no space, IndexOf returns -1 and Substring throws, so the whole load fails.
             Int32 pos1 = sd.IndexOf(' ');
-            String starDate = sd.Substring(0, pos1);
+            String startDate = sd.Substring(0, pos1);
             String ed = EndDate;
             Int32 pos2 = ed.IndexOf(' ');
             String endDate = ed.Substring(0, pos2);
@@ -92,9 +92,9 @@ namespace EnterpriseManageWELTERIX
             else
             {
                 ///明细
-                SqlParameter[] SqlParameterArray = new SqlParameter[]
+                SqlParameter[] payrollParams = new SqlParameter[]
                 {
-                    new SqlParameter("@DealTime",Convert.ToDateTime(starDate)),
+                    new SqlParameter("@DealTime",Convert.ToDateTime(startDate)),
                     new SqlParameter("@MonthRepID", monthRepID),
                     new SqlParameter("@CompleteTime",Convert.ToDateTime(endDate))
                 };
@@ -102,12 +102,12 @@ namespace EnterpriseManageWELTERIX
                 // run the statement. Projects count only when their whole span lies inside the
                 // range: DealTime on or after the start and CompleteTime on or before the end.
                 String sql1 = "insert into Ust_Month_Payroll select * from (select newid() as ID, @MonthRepID as MonthRepID, b.ProjectID, b.ProjectNumber,b.ProjectName,b.OrderID,b.Name,b.SampleNumber,b.UnitPrice,b.BlankOutNumber,b.RegularNumber,b.ShouldPay,b.DetractTax,b.DetractOtherMoney,b.EncourageMoney,b.ConfirePay, b.SignAccept,b.Note,a.DealTime ,a.CompleteTime from dbo.Ust_ProjectInfo a join dbo.Ust_PayrollWipe b  on a.ProjectID=b.ProjectID  where a.DealTime>=@DealTime and a.CompleteTime<=@CompleteTime) as xx";
-                SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql1, ds, new string[] { "ProjectInfo" }, SqlParameterArray);
+                SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql1, ds, new string[] { "ProjectInfo" }, payrollParams);
 
                 ///费用明细
-                SqlParameter[] sqlParameterArray = new SqlParameter[]
+                SqlParameter[] farePayrollParams = new SqlParameter[]
                 {
-                      new SqlParameter("@DealTime",Convert.ToDateTime(starDate)),
+                      new SqlParameter("@DealTime",Convert.ToDateTime(startDate)),
                      new SqlParameter("@MonthRepID", monthRepID),
                       new SqlParameter("@CompleteTime",Convert.ToDateTime(endDate))
                 };
@@ -115,7 +115,7 @@ namespace EnterpriseManageWELTERIX
                 // Expense payroll rows reach the project through Ust_FareWipeInfo, which is keyed
                 // by WInfoID. Each inserted row gets a fresh ID from newid().
                 String sql2 = "insert into Ust_Month_Payroll select * from (    select newid() as ID, @MonthRepID as MonthRepID, a.ProjectID, a.ProjectNumber,a.ProjectName,c.OrderID,c.Name,c.SampleNumber,c.UnitPrice,c.BlankOutNumber,c.RegularNumber,c.ShouldPay,c.DetractTax,c.DetractOtherMoney,c.EncourageMoney,c.ConfirePay,c.SignAccept,c.Note ,a.DealTime,a.CompleteTime  from Ust_ProjectInfo a join Ust_FareWipeInfo b on a.ProjectID=b.ProjectID join Ust_FareWipe_Payroll c on c.WInfoID=b.WInfoID  where a.DealTime>=@DealTime and a.CompleteTime<=@CompleteTime) as ff";
-                SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql2, ds, new string[] { "ProjectInfo" }, sqlParameterArray);
+                SQLHelper.FillDataset(DataBaseConnection.ConnectionString, CommandType.Text, sql2, ds, new string[] { "ProjectInfo" }, farePayrollParams);
 
                 SqlParameter sqlparame1 = new SqlParameter("@MonthRepID", monthRepID);
                 String sql3 = "SELECT * from Ust_Month_Payroll WHERE MonthRepID=@MonthRepID ORDER BY ID";
@@ -281,7 +281,6 @@ namespace EnterpriseManageWELTERIX
         private void btnQuery_Click(object sender, EventArgs e)
         {
             string sql = "";
-            sql = "";
             List<SqlParameter> queryParams = new List<SqlParameter>();
             // Each filter begins with AND so it can follow the report's own condition in any
             // combination.

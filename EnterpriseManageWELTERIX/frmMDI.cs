@@ -16,11 +16,11 @@ namespace EnterpriseManageWELTERIX
             {
                 // Each read builds a new array and new observers, so callers never share observer
                 // instances. Slot 0 updates the current-form label and slot 1 the open-form count.
-                IObserver[] mi_num = new IObserver[2];
-                mi_num[0] = new ObserverFormState(this, slblCurrentFormName);
-                mi_num[1] = new ObserverOpenFormNum(this, slblOpenFormNum);
+                IObserver[] observers = new IObserver[2];
+                observers[0] = new ObserverFormState(this, slblCurrentFormName);
+                observers[1] = new ObserverOpenFormNum(this, slblOpenFormNum);
 
-                return mi_num;
+                return observers;
             }
         }
 
