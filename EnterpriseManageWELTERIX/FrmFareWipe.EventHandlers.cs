@@ -76,17 +76,17 @@ namespace EnterpriseManageWELTERIX
 			{
 				case "Number":
 					if (e.Cell.Row.Cells["Number"].Value.ToString()=="") return;
-					int num1 =Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
+					int number =Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()!="")
-						e.Cell.Row.Cells["PayMoney"].Value = num1* Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+						e.Cell.Row.Cells["PayMoney"].Value = number* Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
 					else
 						e.Cell.Row.Cells["PayMoney"].Value = 0;
 					break;
 				case "UnitPrice":
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()=="") return;
-					decimal pay1 = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+					decimal unitPrice = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
 					if (e.Cell.Row.Cells["Number"].Value.ToString()!="")
-						e.Cell.Row.Cells["PayMoney"].Value = pay1 * Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
+						e.Cell.Row.Cells["PayMoney"].Value = unitPrice * Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
 					else
 						e.Cell.Row.Cells["PayMoney"].Value = 0;
 					break;
@@ -123,17 +123,17 @@ namespace EnterpriseManageWELTERIX
 			{
 				case "Number":
 					if (e.Cell.Row.Cells["Number"].Value.ToString()=="") return;
-					int num1 =Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
+					int number =Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()!="")
-						e.Cell.Row.Cells["PayMoney"].Value = num1* Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+						e.Cell.Row.Cells["PayMoney"].Value = number* Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
 					else
 						e.Cell.Row.Cells["PayMoney"].Value = 0;
 					break;
 				case "UnitPrice":
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()=="") return;
-					decimal pay1 = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+					decimal unitPrice = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
 					if (e.Cell.Row.Cells["Number"].Value.ToString()!="")
-						e.Cell.Row.Cells["PayMoney"].Value = pay1 * Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
+						e.Cell.Row.Cells["PayMoney"].Value = unitPrice * Convert.ToInt32(e.Cell.Row.Cells["Number"].Value.ToString());
 					else
 						e.Cell.Row.Cells["PayMoney"].Value = 0;
 					break;
@@ -182,11 +182,11 @@ namespace EnterpriseManageWELTERIX
 			{
 				case "SampleNumber":
 					if (e.Cell.Row.Cells["SampleNumber"].Value.ToString()=="") return;
-					int num1 =Convert.ToInt32(e.Cell.Row.Cells["SampleNumber"].Value.ToString());
+					int sampleNumber =Convert.ToInt32(e.Cell.Row.Cells["SampleNumber"].Value.ToString());
 					if (e.Cell.Row.Cells["BlankOutNumber"].Value.ToString()!="")
-						e.Cell.Row.Cells["RegularNumber"].Value = num1-Convert.ToUInt32(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString());
+						e.Cell.Row.Cells["RegularNumber"].Value = sampleNumber-Convert.ToUInt32(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString());
 					else
-						e.Cell.Row.Cells["RegularNumber"].Value = num1;
+						e.Cell.Row.Cells["RegularNumber"].Value = sampleNumber;
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()!="")
 						e.Cell.Row.Cells["ShouldPay"].Value = Convert.ToUInt32(e.Cell.Row.Cells["RegularNumber"].Value.ToString())*Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
 					else
@@ -194,34 +194,34 @@ namespace EnterpriseManageWELTERIX
 					break;
 				case "UnitPrice":
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()=="") return;
-					decimal pay1 = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
+					decimal unitPrice = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString());
 					if (e.Cell.Row.Cells["RegularNumber"].Value.ToString()!="")
-						e.Cell.Row.Cells["ShouldPay"].Value = pay1 * Convert.ToUInt32(e.Cell.Row.Cells["RegularNumber"].Value.ToString());
+						e.Cell.Row.Cells["ShouldPay"].Value = unitPrice * Convert.ToUInt32(e.Cell.Row.Cells["RegularNumber"].Value.ToString());
 					else
 						e.Cell.Row.Cells["ShouldPay"].Value = 0;
 					break;
 				case "BlankOutNumber":
-					int tempnum1 =0;
-					int tempnum2 = 0;
-					if (e.Cell.Row.Cells["BlankOutNumber"].Value.ToString()!="") tempnum1= Convert.ToInt32(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString());
-					if (e.Cell.Row.Cells["SampleNumber"].Value.ToString()!="") tempnum2 = Convert.ToInt32(e.Cell.Row.Cells["SampleNumber"].Value.ToString());
-					e.Cell.Row.Cells["RegularNumber"].Value = tempnum2- tempnum1;
+					int blankOutNumber =0;
+					int sampleNum = 0;
+					if (e.Cell.Row.Cells["BlankOutNumber"].Value.ToString()!="") blankOutNumber= Convert.ToInt32(e.Cell.Row.Cells["BlankOutNumber"].Value.ToString());
+					if (e.Cell.Row.Cells["SampleNumber"].Value.ToString()!="") sampleNum = Convert.ToInt32(e.Cell.Row.Cells["SampleNumber"].Value.ToString());
+					e.Cell.Row.Cells["RegularNumber"].Value = sampleNum- blankOutNumber;
 					if (e.Cell.Row.Cells["UnitPrice"].Value.ToString()!="")
-						e.Cell.Row.Cells["ShouldPay"].Value = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString()) * (tempnum2 - tempnum1);
+						e.Cell.Row.Cells["ShouldPay"].Value = Convert.ToDecimal(e.Cell.Row.Cells["UnitPrice"].Value.ToString()) * (sampleNum - blankOutNumber);
 					break;
 				case "ShouldPay":
 				case "DetractTax":
 				case "DetractOtherMoney":
 				case "EncourageMoney":
-					decimal tempchar1 =0;
-					decimal tempchar2 =0;
-					decimal tempchar3 =0;
-					decimal tempchar4 =0;
-					if (e.Cell.Row.Cells["ShouldPay"].Value.ToString()!="") tempchar1= Convert.ToDecimal(e.Cell.Row.Cells["ShouldPay"].Value.ToString());
-					if (e.Cell.Row.Cells["DetractTax"].Value.ToString()!="") tempchar2= Convert.ToDecimal(e.Cell.Row.Cells["DetractTax"].Value.ToString());
-					if (e.Cell.Row.Cells["DetractOtherMoney"].Value.ToString()!="") tempchar3= Convert.ToDecimal(e.Cell.Row.Cells["DetractOtherMoney"].Value.ToString());
-					if (e.Cell.Row.Cells["EncourageMoney"].Value.ToString()!="") tempchar4= Convert.ToDecimal(e.Cell.Row.Cells["EncourageMoney"].Value.ToString());
-					e.Cell.Row.Cells["ConfirePay"].Value = tempchar1- tempchar2-tempchar3+tempchar4;
+					decimal shouldPay =0;
+					decimal detractTax =0;
+					decimal detractOtherMoney =0;
+					decimal encourageMoney =0;
+					if (e.Cell.Row.Cells["ShouldPay"].Value.ToString()!="") shouldPay= Convert.ToDecimal(e.Cell.Row.Cells["ShouldPay"].Value.ToString());
+					if (e.Cell.Row.Cells["DetractTax"].Value.ToString()!="") detractTax= Convert.ToDecimal(e.Cell.Row.Cells["DetractTax"].Value.ToString());
+					if (e.Cell.Row.Cells["DetractOtherMoney"].Value.ToString()!="") detractOtherMoney= Convert.ToDecimal(e.Cell.Row.Cells["DetractOtherMoney"].Value.ToString());
+					if (e.Cell.Row.Cells["EncourageMoney"].Value.ToString()!="") encourageMoney= Convert.ToDecimal(e.Cell.Row.Cells["EncourageMoney"].Value.ToString());
+					e.Cell.Row.Cells["ConfirePay"].Value = shouldPay- detractTax-detractOtherMoney+encourageMoney;
 					break;
 				default:
 					return;
@@ -482,7 +482,7 @@ namespace EnterpriseManageWELTERIX
 
 		private void btnBack_Click(object sender, System.EventArgs e)
 		{
-			MdiFunction.OpenChildForm((IMdiForm)(frmMDI)MdiParent,typeof(FrmFareWipeMain),false);
+			MdiFunction.OpenChildForm((frmMDI)MdiParent,typeof(FrmFareWipeMain),false);
 			FrmFareWipeMain tempfrm = (FrmFareWipeMain)MdiParent.ActiveMdiChild;
 			tempfrm.UGScrollPosition(mainSelectRowIndex,mainScrollPosition);		//回到主界面
 			this.Close();
