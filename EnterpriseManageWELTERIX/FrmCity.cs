@@ -44,7 +44,7 @@ namespace EnterpriseManageWELTERIX
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            this.tableCity.Rows.Add(new object[0]);
+            this.tableCity.Rows.Add();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)

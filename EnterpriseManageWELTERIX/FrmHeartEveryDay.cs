@@ -4,7 +4,6 @@ namespace EnterpriseManageWELTERIX
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using BusinessRules;
-    using EnterpriseManageWELTERIX;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -39,7 +38,7 @@ namespace EnterpriseManageWELTERIX
         private void btnAdd_Click(object sender, EventArgs e)
         {
             // The new row holds only column defaults. btnDelete skips rows whose ID cell is null.
-            this.tableHeart.Rows.Add(new object[0]);
+            this.tableHeart.Rows.Add();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -64,7 +63,7 @@ namespace EnterpriseManageWELTERIX
             // The selection is copied first, since each deletion takes its row out of it.
             foreach (UltraGridRow row in this.UG1.Selected.Rows.Cast<UltraGridRow>().ToArray())
             {
-                if (!object.Equals(row.Cells["ID"].Value, null) && !Convert.IsDBNull(row.Cells["ID"].Value))
+                if (row.Cells["ID"].Value != null && !Convert.IsDBNull(row.Cells["ID"].Value))
                 {
                     // CurrentRows keeps rows already deleted in this loop from matching again. The
                     // ID is pasted into the filter text, so it must read as a number.
@@ -155,13 +154,13 @@ namespace EnterpriseManageWELTERIX
             this.tableLayoutPanel1.RowCount = 1;
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 22f));
-            this.tableLayoutPanel1.Size = new Size(0x37c, 0x2d2);
+            this.tableLayoutPanel1.Size = new Size(892, 722);
             this.tableLayoutPanel1.TabIndex = 1;
             this.groupBox2.Controls.Add(this.tableLayoutPanel2);
             this.groupBox2.Dock = DockStyle.Fill;
             this.groupBox2.Location = new Point(3, 3);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new Size(0x376, 0x2cc);
+            this.groupBox2.Size = new Size(886, 716);
             this.groupBox2.TabIndex = 3;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "寄语撰写区";
@@ -171,18 +170,18 @@ namespace EnterpriseManageWELTERIX
             this.tableLayoutPanel2.Controls.Add(this.pnlBudgetBottom, 0, 1);
             this.tableLayoutPanel2.Controls.Add(this.pnlBudgetTop, 0, 0);
             this.tableLayoutPanel2.Dock = DockStyle.Fill;
-            this.tableLayoutPanel2.Location = new Point(3, 0x11);
+            this.tableLayoutPanel2.Location = new Point(3, 17);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.RowCount = 2;
             this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 54f));
             this.tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
-            this.tableLayoutPanel2.Size = new Size(880, 0x2b8);
+            this.tableLayoutPanel2.Size = new Size(880, 696);
             this.tableLayoutPanel2.TabIndex = 0;
             this.pnlBudgetBottom.Controls.Add(this.UG1);
             this.pnlBudgetBottom.Dock = DockStyle.Fill;
-            this.pnlBudgetBottom.Location = new Point(3, 0x39);
+            this.pnlBudgetBottom.Location = new Point(3, 57);
             this.pnlBudgetBottom.Name = "pnlBudgetBottom";
-            this.pnlBudgetBottom.Size = new Size(0x36a, 0x27c);
+            this.pnlBudgetBottom.Size = new Size(874, 636);
             this.pnlBudgetBottom.TabIndex = 1;
             appearance.BackColor = SystemColors.Window;
             appearance.BorderColor = SystemColors.InactiveCaption;
@@ -259,11 +258,11 @@ namespace EnterpriseManageWELTERIX
             this.UG1.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
             this.UG1.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
             this.UG1.Dock = DockStyle.Fill;
-            this.UG1.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            this.UG1.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.UG1.Location = new Point(0, 0);
             this.UG1.Name = "UG1";
-            this.UG1.Size = new Size(0x36a, 0x27c);
-            this.UG1.TabIndex = 0x31;
+            this.UG1.Size = new Size(874, 636);
+            this.UG1.TabIndex = 49;
             this.UG1.InitializeLayout += new InitializeLayoutEventHandler(this.UG1_InitializeLayout);
             this.pnlBudgetTop.Controls.Add(this.btnCancel);
             this.pnlBudgetTop.Controls.Add(this.lblProjectName);
@@ -274,55 +273,55 @@ namespace EnterpriseManageWELTERIX
             this.pnlBudgetTop.Dock = DockStyle.Fill;
             this.pnlBudgetTop.Location = new Point(3, 3);
             this.pnlBudgetTop.Name = "pnlBudgetTop";
-            this.pnlBudgetTop.Size = new Size(0x36a, 0x30);
+            this.pnlBudgetTop.Size = new Size(874, 48);
             this.pnlBudgetTop.TabIndex = 0;
             this.btnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnCancel.Location = new Point(0x32b, 0x11);
+            this.btnCancel.Location = new Point(811, 17);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new Size(60, 0x19);
-            this.btnCancel.TabIndex = 0x1d;
+            this.btnCancel.Size = new Size(60, 25);
+            this.btnCancel.TabIndex = 29;
             this.btnCancel.Text = "取消(&C)";
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             this.lblProjectName.AutoSize = true;
             this.lblProjectName.ForeColor = SystemColors.ActiveCaption;
-            this.lblProjectName.Location = new Point(0x135, 0x1d);
+            this.lblProjectName.Location = new Point(309, 29);
             this.lblProjectName.Name = "lblProjectName";
             this.lblProjectName.Size = new Size(0, 13);
-            this.lblProjectName.TabIndex = 0x1c;
+            this.lblProjectName.TabIndex = 28;
             this.lblProjectNumber.AutoSize = true;
             this.lblProjectNumber.ForeColor = SystemColors.ActiveCaption;
-            this.lblProjectNumber.Location = new Point(0x57, 0x1d);
+            this.lblProjectNumber.Location = new Point(87, 29);
             this.lblProjectNumber.Name = "lblProjectNumber";
             this.lblProjectNumber.Size = new Size(0, 13);
-            this.lblProjectNumber.TabIndex = 0x1b;
+            this.lblProjectNumber.TabIndex = 27;
             this.btnSave.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnSave.Location = new Point(0x2e9, 0x11);
+            this.btnSave.Location = new Point(745, 17);
             this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(60, 0x19);
-            this.btnSave.TabIndex = 0x17;
+            this.btnSave.Size = new Size(60, 25);
+            this.btnSave.TabIndex = 23;
             this.btnSave.Text = "保存(&S)";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.btnDelete.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnDelete.Location = new Point(0x2a7, 0x11);
+            this.btnDelete.Location = new Point(679, 17);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new Size(60, 0x19);
-            this.btnDelete.TabIndex = 0x16;
+            this.btnDelete.Size = new Size(60, 25);
+            this.btnDelete.TabIndex = 22;
             this.btnDelete.Text = "删除(&D)";
             this.btnDelete.UseVisualStyleBackColor = true;
             this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
             this.btnAdd.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnAdd.Location = new Point(0x265, 0x11);
+            this.btnAdd.Location = new Point(613, 17);
             this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new Size(60, 0x19);
-            this.btnAdd.TabIndex = 0x15;
+            this.btnAdd.Size = new Size(60, 25);
+            this.btnAdd.TabIndex = 21;
             this.btnAdd.Text = "新增(&A)";
             this.btnAdd.UseVisualStyleBackColor = true;
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x37c, 0x2d2);
+            base.ClientSize = new Size(892, 722);
             base.Controls.Add(this.tableLayoutPanel1);
             base.Name = "FrmHeartEveryDay";
             this.Text = "每日寄语";
