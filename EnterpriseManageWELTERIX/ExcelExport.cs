@@ -64,7 +64,7 @@ namespace EnterpriseManageWELTERIX
             range.Value2 = arrayColumnText;
             range.Font.Name = "宋体";
             range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            range.Borders.LineStyle = 1;
+            range.Borders.LineStyle = Excel.Constants.xlContinuous;
             range = worksheet.get_Range(xlApp.Cells[2, 1], xlApp.Cells[2, iColCount]);
             range.Font.Bold = true;
 
@@ -80,7 +80,7 @@ namespace EnterpriseManageWELTERIX
                 arrayTotalText[0, 0] = ugGrid.Rows.SummaryValues.SummaryFooterCaptionResolved;
                 range = worksheet.get_Range(xlApp.Cells[iRowCount + 3, 1], xlApp.Cells[iRowCount + 3, iColCount]);
                 range.Value2 = arrayTotalText;
-                range.Borders.LineStyle = 1;
+                range.Borders.LineStyle = Excel.Constants.xlContinuous;
                 range.Font.Bold = true;
             }
 

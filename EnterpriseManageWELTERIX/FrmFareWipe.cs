@@ -295,7 +295,7 @@ namespace EnterpriseManageWELTERIX
             range.Value2 = arrayColumnText;
             range.Font.Name = "宋体";
             range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
-            range.Borders.LineStyle = 1;
+            range.Borders.LineStyle = Excel.Constants.xlContinuous;
             range = worksheet.get_Range(xlsApp.Cells[iStartRowID + 1, 1], xlsApp.Cells[iStartRowID + 1, iColCount]);
             range.Font.Bold = true;
             return iStartRowID + iRowCount + 3;

@@ -761,7 +761,7 @@ namespace EnterpriseManageWELTERIX
             //单元格横向对齐方式
             range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
             //边框样式
-            range.Borders.LineStyle = 1;
+            range.Borders.LineStyle = Excel.Constants.xlContinuous;
 
             //使用粗体显示Col标题行
             range = worksheet.get_Range(xlsApp.Cells[iStartRowID + 1, 1], xlsApp.Cells[iStartRowID + 1, iColCount]);
@@ -792,7 +792,7 @@ namespace EnterpriseManageWELTERIX
             rTotalTextRange = worksheet.get_Range(xlsApp.Cells[iStartRowID + 2 + iRowCount, 1], xlsApp.Cells[iStartRowID + 2 + iRowCount, iColCount]);
             rTotalTextRange.Value2 = arrayTotalText;
             //边框样式
-            rTotalTextRange.Borders.LineStyle = 1;
+            rTotalTextRange.Borders.LineStyle = Excel.Constants.xlContinuous;
             rTotalTextRange.Font.Bold = true;
         }
         #endregion

@@ -408,7 +408,7 @@ namespace EnterpriseManageWELTERIX
 
             rang.Font.Name = "宋体";
             rang.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            rang.Borders.LineStyle = 1;
+            rang.Borders.LineStyle = Constants.xlContinuous;
 
             //为标题列设定格式
             rang = worksheet.get_Range(xlsApp.Cells[iStartRowID + 1, 1], xlsApp.Cells[iStartRowID + 1, iColumnCount]);
@@ -430,7 +430,7 @@ namespace EnterpriseManageWELTERIX
             // The summary row goes just below the last data row.
             Microsoft.Office.Interop.Excel.Range rangSummary = worksheet.get_Range(xlsApp.Cells[iStartRowID + 2 + iDataRowsCount, 1], xlsApp.Cells[iStartRowID + 2 + iDataRowsCount, iColumnCount]);
             rangSummary.Value2 = objSummary;
-            rangSummary.Borders.LineStyle = 1;
+            rangSummary.Borders.LineStyle = Constants.xlContinuous;
             rangSummary.Font.Bold = true;
         }
         #endregion
